@@ -171,6 +171,7 @@ namespace VelsaRex
             this.textBox_MIN_AI6 = new TextBox();
             this.label47 = new Label();
             this.comboBox_AI6 = new ComboBox();
+            this.comboBox_MAXMIN6 = new ComboBox();
             this.label48 = new Label();
             this.label49 = new Label();
             this.textBox_ADC_AI6 = new TextBox();
@@ -181,6 +182,7 @@ namespace VelsaRex
             this.textBox_MIN_AI5 = new TextBox();
             this.label42 = new Label();
             this.comboBox_AI5 = new ComboBox();
+            this.comboBox_MAXMIN5 = new ComboBox();
             this.label43 = new Label();
             this.label44 = new Label();
             this.textBox_ADC_AI5 = new TextBox();
@@ -191,6 +193,7 @@ namespace VelsaRex
             this.textBox_MIN_AI4 = new TextBox();
             this.label37 = new Label();
             this.comboBox_AI4 = new ComboBox();
+            this.comboBox_MAXMIN4 = new ComboBox();
             this.label38 = new Label();
             this.label39 = new Label();
             this.textBox_ADC_AI4 = new TextBox();
@@ -201,6 +204,7 @@ namespace VelsaRex
             this.textBox_MIN_AI3 = new TextBox();
             this.label32 = new Label();
             this.comboBox_AI3 = new ComboBox();
+            this.comboBox_MAXMIN3 = new ComboBox();
             this.label33 = new Label();
             this.label34 = new Label();
             this.textBox_ADC_AI3 = new TextBox();
@@ -211,6 +215,7 @@ namespace VelsaRex
             this.textBox_MIN_AI2 = new TextBox();
             this.label27 = new Label();
             this.comboBox_AI2 = new ComboBox();
+            this.comboBox_MAXMIN2 = new ComboBox();
             this.label28 = new Label();
             this.label29 = new Label();
             this.textBox_ADC_AI2 = new TextBox();
@@ -221,6 +226,7 @@ namespace VelsaRex
             this.textBox_MIN_AI1 = new TextBox();
             this.label24 = new Label();
             this.comboBox_AI1 = new ComboBox();
+            this.comboBox_MAXMIN1 = new ComboBox();
             this.label23 = new Label();
             this.label22 = new Label();
             this.textBox_ADC_AI1 = new TextBox();
@@ -1859,6 +1865,7 @@ namespace VelsaRex
             this.groupBox2.Controls.Add(this.textBox_MIN_AI6);
             this.groupBox2.Controls.Add(this.label47);
             this.groupBox2.Controls.Add(this.comboBox_AI6);
+            this.groupBox2.Controls.Add(this.comboBox_MAXMIN6);
             this.groupBox2.Controls.Add(this.label48);
             this.groupBox2.Controls.Add(this.label49);
             this.groupBox2.Controls.Add(this.textBox_ADC_AI6);
@@ -1869,6 +1876,7 @@ namespace VelsaRex
             this.groupBox2.Controls.Add(this.textBox_MIN_AI5);
             this.groupBox2.Controls.Add(this.label42);
             this.groupBox2.Controls.Add(this.comboBox_AI5);
+            this.groupBox2.Controls.Add(this.comboBox_MAXMIN5);
             this.groupBox2.Controls.Add(this.label43);
             this.groupBox2.Controls.Add(this.label44);
             this.groupBox2.Controls.Add(this.textBox_ADC_AI5);
@@ -1879,6 +1887,7 @@ namespace VelsaRex
             this.groupBox2.Controls.Add(this.textBox_MIN_AI4);
             this.groupBox2.Controls.Add(this.label37);
             this.groupBox2.Controls.Add(this.comboBox_AI4);
+            this.groupBox2.Controls.Add(this.comboBox_MAXMIN4);
             this.groupBox2.Controls.Add(this.label38);
             this.groupBox2.Controls.Add(this.label39);
             this.groupBox2.Controls.Add(this.textBox_ADC_AI4);
@@ -1889,6 +1898,7 @@ namespace VelsaRex
             this.groupBox2.Controls.Add(this.textBox_MIN_AI3);
             this.groupBox2.Controls.Add(this.label32);
             this.groupBox2.Controls.Add(this.comboBox_AI3);
+            this.groupBox2.Controls.Add(this.comboBox_MAXMIN3);
             this.groupBox2.Controls.Add(this.label33);
             this.groupBox2.Controls.Add(this.label34);
             this.groupBox2.Controls.Add(this.textBox_ADC_AI3);
@@ -1899,6 +1909,7 @@ namespace VelsaRex
             this.groupBox2.Controls.Add(this.textBox_MIN_AI2);
             this.groupBox2.Controls.Add(this.label27);
             this.groupBox2.Controls.Add(this.comboBox_AI2);
+            this.groupBox2.Controls.Add(this.comboBox_MAXMIN2);
             this.groupBox2.Controls.Add(this.label28);
             this.groupBox2.Controls.Add(this.label29);
             this.groupBox2.Controls.Add(this.textBox_ADC_AI2);
@@ -1909,6 +1920,7 @@ namespace VelsaRex
             this.groupBox2.Controls.Add(this.textBox_MIN_AI1);
             this.groupBox2.Controls.Add(this.label24);
             this.groupBox2.Controls.Add(this.comboBox_AI1);
+            this.groupBox2.Controls.Add(this.comboBox_MAXMIN1);
             this.groupBox2.Controls.Add(this.label23);
             this.groupBox2.Controls.Add(this.label22);
             this.groupBox2.Controls.Add(this.textBox_ADC_AI1);
@@ -1969,9 +1981,17 @@ namespace VelsaRex
             "5 – DI (дискретный вход)"});
             this.comboBox_AI6.Location = new Point(211, 672);
             this.comboBox_AI6.Name = "comboBox_AI6";
-            this.comboBox_AI6.Size = new Size(252, 21);
+            this.comboBox_AI6.Size = new Size(165, 21);
             this.comboBox_AI6.TabIndex = 59;
             this.comboBox_AI6.SelectedIndexChanged += new EventHandler(this.comboBox_AI6_ContextMenuStripChanged);
+            // 
+            // comboBox_MAXMIN6
+            // 
+            this.comboBox_MAXMIN6.FormattingEnabled = true;
+            this.comboBox_MAXMIN6.Location = new Point(382, 672);
+            this.comboBox_MAXMIN6.Name = "comboBox_MAXMIN6";
+            this.comboBox_MAXMIN6.Size = new Size(81, 21);
+            this.comboBox_MAXMIN6.TabIndex = 69;
             // 
             // label48
             // 
@@ -2072,9 +2092,17 @@ namespace VelsaRex
             "5 – DI (дискретный вход)"});
             this.comboBox_AI5.Location = new Point(211, 552);
             this.comboBox_AI5.Name = "comboBox_AI5";
-            this.comboBox_AI5.Size = new Size(252, 21);
+            this.comboBox_AI5.Size = new Size(165, 21);
             this.comboBox_AI5.TabIndex = 49;
             this.comboBox_AI5.SelectedIndexChanged += new EventHandler(this.comboBox_AI5_ContextMenuStripChanged);
+            // 
+            // comboBox_MAXMIN5
+            // 
+            this.comboBox_MAXMIN5.FormattingEnabled = true;
+            this.comboBox_MAXMIN5.Location = new Point(382, 552);
+            this.comboBox_MAXMIN5.Name = "comboBox_MAXMIN5";
+            this.comboBox_MAXMIN5.Size = new Size(81, 21);
+            this.comboBox_MAXMIN5.TabIndex = 68;
             // 
             // label43
             // 
@@ -2175,9 +2203,17 @@ namespace VelsaRex
             "5 – DI (дискретный вход)"});
             this.comboBox_AI4.Location = new Point(211, 424);
             this.comboBox_AI4.Name = "comboBox_AI4";
-            this.comboBox_AI4.Size = new Size(252, 21);
+            this.comboBox_AI4.Size = new Size(165, 21);
             this.comboBox_AI4.TabIndex = 39;
             this.comboBox_AI4.SelectedIndexChanged += new EventHandler(this.comboBox_AI4_ContextMenuStripChanged);
+            // 
+            // comboBox_MAXMIN4
+            // 
+            this.comboBox_MAXMIN4.FormattingEnabled = true;
+            this.comboBox_MAXMIN4.Location = new Point(382, 424);
+            this.comboBox_MAXMIN4.Name = "comboBox_MAXMIN4";
+            this.comboBox_MAXMIN4.Size = new Size(81, 21);
+            this.comboBox_MAXMIN4.TabIndex = 67;
             // 
             // label38
             // 
@@ -2278,9 +2314,17 @@ namespace VelsaRex
             "5 – DI (дискретный вход)"});
             this.comboBox_AI3.Location = new Point(211, 300);
             this.comboBox_AI3.Name = "comboBox_AI3";
-            this.comboBox_AI3.Size = new Size(252, 21);
+            this.comboBox_AI3.Size = new Size(165, 21);
             this.comboBox_AI3.TabIndex = 29;
             this.comboBox_AI3.SelectedIndexChanged += new EventHandler(this.comboBox_AI3_ContextMenuStripChanged);
+            // 
+            // comboBox_MAXMIN3
+            // 
+            this.comboBox_MAXMIN3.FormattingEnabled = true;
+            this.comboBox_MAXMIN3.Location = new Point(382, 300);
+            this.comboBox_MAXMIN3.Name = "comboBox_MAXMIN3";
+            this.comboBox_MAXMIN3.Size = new Size(81, 21);
+            this.comboBox_MAXMIN3.TabIndex = 66;
             // 
             // label33
             // 
@@ -2381,9 +2425,17 @@ namespace VelsaRex
             "5 – DI (дискретный вход)"});
             this.comboBox_AI2.Location = new Point(211, 177);
             this.comboBox_AI2.Name = "comboBox_AI2";
-            this.comboBox_AI2.Size = new Size(252, 21);
+            this.comboBox_AI2.Size = new Size(165, 21);
             this.comboBox_AI2.TabIndex = 19;
             this.comboBox_AI2.SelectedIndexChanged += new EventHandler(this.comboBox_AI2_ContextMenuStripChanged);
+            // 
+            // comboBox_MAXMIN2
+            // 
+            this.comboBox_MAXMIN2.FormattingEnabled = true;
+            this.comboBox_MAXMIN2.Location = new Point(382, 177);
+            this.comboBox_MAXMIN2.Name = "comboBox_MAXMIN2";
+            this.comboBox_MAXMIN2.Size = new Size(81, 21);
+            this.comboBox_MAXMIN2.TabIndex = 65;
             // 
             // label28
             // 
@@ -2484,9 +2536,17 @@ namespace VelsaRex
             "5 – DI (дискретный вход)"});
             this.comboBox_AI1.Location = new Point(211, 55);
             this.comboBox_AI1.Name = "comboBox_AI1";
-            this.comboBox_AI1.Size = new Size(252, 21);
+            this.comboBox_AI1.Size = new Size(165, 21);
             this.comboBox_AI1.TabIndex = 9;
             this.comboBox_AI1.SelectedIndexChanged += new EventHandler(this.comboBox_AI1_ContextMenuStripChanged);
+            // 
+            // comboBox_MAXMIN1
+            // 
+            this.comboBox_MAXMIN1.FormattingEnabled = true;
+            this.comboBox_MAXMIN1.Location = new Point(382, 55);
+            this.comboBox_MAXMIN1.Name = "comboBox_MAXMIN1";
+            this.comboBox_MAXMIN1.Size = new Size(81, 21);
+            this.comboBox_MAXMIN1.TabIndex = 64;
             // 
             // label23
             // 

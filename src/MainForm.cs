@@ -177,6 +177,12 @@ namespace VelsaRex
         private TextBox textBox_MIN_AI1;
         private Label label24;
         private ComboBox comboBox_AI1;
+        private ComboBox comboBox_MAXMIN1;
+        private ComboBox comboBox_MAXMIN2;
+        private ComboBox comboBox_MAXMIN3;
+        private ComboBox comboBox_MAXMIN4;
+        private ComboBox comboBox_MAXMIN5;
+        private ComboBox comboBox_MAXMIN6;
         private Label label23;
         private Label label22;
         private TextBox textBox_ADC_AI1;
