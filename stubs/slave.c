@@ -31,6 +31,9 @@ int main(int argc, char **argv)
     modbus_t *ctx = modbus_new_rtu(argv[1], 9600, 'N', 8, 1);
     modbus_set_slave(ctx, atoi(argv[2]));
     modbus_set_debug(ctx, TRUE);
+    /* After a request for another address libmodbus waits this long for that slave's reply
+       before it listens again; nothing else answers on this line, so keep it short. */
+    modbus_set_response_timeout(ctx, 0, 50000);
     if (modbus_connect(ctx) == -1) {
         fprintf(stderr, "%s: %s\n", argv[1], modbus_strerror(errno));
         return 1;
