@@ -17,7 +17,9 @@ namespace VelsaRex
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
+            this.timer1 = new Timer(this.components);
             this.backgroundWorker1 = new BackgroundWorker();
             this.backgroundWorker2 = new BackgroundWorker();
             this.поискУстройствToolStripMenuItem = new ToolStripMenuItem();
@@ -3155,6 +3157,12 @@ namespace VelsaRex
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new Size(1317, 797);
             this.tabControl1.TabIndex = 8;
+            // 
+            // timer1
+            // 
+            this.timer1.Enabled = true;
+            this.timer1.Interval = 1000;
+            this.timer1.Tick += new EventHandler(this.View_Tick);
             // 
             // MainForm
             // 

@@ -534,16 +534,16 @@ namespace VelsaRex
 
                     //--DO*--//
                     var data_do1 = device.DataItems[0].Values[40];
-                    // On every tick this rewrites the DO text set during the initial load, using
-                    // this switch's own 0/1 labels. The button colours are not touched here, so
+                    // On every tick this rewrites the DO text set during the initial load, with the
+                    // same 0 = OFF, 1 = ON labels. The button colours are not touched here, so
                     // they keep the state from the initial load.
                     switch (data_do1)
                     {
                         case 0:
-                            textBox_DO1.Invoke(new Action(() => textBox_DO1.Text = "DO 1: ON"));
+                            textBox_DO1.Invoke(new Action(() => textBox_DO1.Text = "DO 1: OFF"));
                             break;
                         case 1:
-                            textBox_DO1.Invoke(new Action(() => textBox_DO1.Text = "DO 1: OFF"));
+                            textBox_DO1.Invoke(new Action(() => textBox_DO1.Text = "DO 1: ON"));
                             break;
                         default:
                             textBox_DO1.Invoke(new Action(() => textBox_DO1.Text = "DO 1: NULL"));
@@ -554,10 +554,10 @@ namespace VelsaRex
                     switch (data_do2)
                     {
                         case 0:
-                            textBox_DO2.Invoke(new Action(() => textBox_DO2.Text = "DO 2: ON"));
+                            textBox_DO2.Invoke(new Action(() => textBox_DO2.Text = "DO 2: OFF"));
                             break;
                         case 1:
-                            textBox_DO2.Invoke(new Action(() => textBox_DO2.Text = "DO 2: OFF"));
+                            textBox_DO2.Invoke(new Action(() => textBox_DO2.Text = "DO 2: ON"));
                             break;
                         default:
                             textBox_DO2.Invoke(new Action(() => textBox_DO2.Text = "DO 2: NULL"));
@@ -567,10 +567,10 @@ namespace VelsaRex
                     switch (data_do3)
                     {
                         case 0:
-                            textBox_DO3.Invoke(new Action(() => textBox_DO3.Text = "DO 3: ON"));
+                            textBox_DO3.Invoke(new Action(() => textBox_DO3.Text = "DO 3: OFF"));
                             break;
                         case 1:
-                            textBox_DO3.Invoke(new Action(() => textBox_DO3.Text = "DO 3: OFF"));
+                            textBox_DO3.Invoke(new Action(() => textBox_DO3.Text = "DO 3: ON"));
                             break;
                         default:
                             textBox_DO3.Invoke(new Action(() => textBox_DO3.Text = "DO 3: NULL"));
@@ -580,10 +580,10 @@ namespace VelsaRex
                     switch (data_do4)
                     {
                         case 0:
-                            textBox_DO4.Invoke(new Action(() => textBox_DO4.Text = "DO 4: ON"));
+                            textBox_DO4.Invoke(new Action(() => textBox_DO4.Text = "DO 4: OFF"));
                             break;
                         case 1:
-                            textBox_DO4.Invoke(new Action(() => textBox_DO4.Text = "DO 4: OFF"));
+                            textBox_DO4.Invoke(new Action(() => textBox_DO4.Text = "DO 4: ON"));
                             break;
                         default:
                             textBox_DO4.Invoke(new Action(() => textBox_DO4.Text = "DO 4: NULL"));
@@ -593,10 +593,10 @@ namespace VelsaRex
                     switch (data_do5)
                     {
                         case 0:
-                            textBox_DO5.Invoke(new Action(() => textBox_DO5.Text = "DO 5: ON"));
+                            textBox_DO5.Invoke(new Action(() => textBox_DO5.Text = "DO 5: OFF"));
                             break;
                         case 1:
-                            textBox_DO5.Invoke(new Action(() => textBox_DO5.Text = "DO 5: OFF"));
+                            textBox_DO5.Invoke(new Action(() => textBox_DO5.Text = "DO 5: ON"));
                             break;
                         default:
                             textBox_DO5.Invoke(new Action(() => textBox_DO5.Text = "DO 5: NULL"));
@@ -606,10 +606,10 @@ namespace VelsaRex
                     switch (data_do6)
                     {
                         case 0:
-                            textBox_DO6.Invoke(new Action(() => textBox_DO6.Text = "DO 6: ON"));
+                            textBox_DO6.Invoke(new Action(() => textBox_DO6.Text = "DO 6: OFF"));
                             break;
                         case 1:
-                            textBox_DO6.Invoke(new Action(() => textBox_DO6.Text = "DO 6: OFF"));
+                            textBox_DO6.Invoke(new Action(() => textBox_DO6.Text = "DO 6: ON"));
                             break;
                         default:
                             textBox_DO6.Invoke(new Action(() => textBox_DO6.Text = "DO 6: NULL"));

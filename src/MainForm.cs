@@ -183,6 +183,7 @@ namespace VelsaRex
         private ComboBox comboBox_MAXMIN4;
         private ComboBox comboBox_MAXMIN5;
         private ComboBox comboBox_MAXMIN6;
+        private Timer timer1;
         private Label label23;
         private Label label22;
         private TextBox textBox_ADC_AI1;
