@@ -247,7 +247,7 @@ namespace VelsaRex
             textBox_Date_NEW.Text = DateTime.Now.Day.ToString();
             textBox_Month_NEW.Text = DateTime.Now.Month.ToString();
             textBox_Year_NEW.Text = (DateTime.Now.Year % 100).ToString();
-            textBox_DayOfWeek_NEW.Text = ((int)DateTime.Now.DayOfWeek).ToString();
+            textBox_DayOfWeek_NEW.Text = (DateTime.Now.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)DateTime.Now.DayOfWeek).ToString();
             ModBusRTU.WriteSingleRegister(data.device, 40, short.Parse(textBox_Hours_NEW.Text));
             ModBusRTU.WriteSingleRegister(data.device, 41, short.Parse(textBox_Minutes_NEW.Text));
             ModBusRTU.WriteSingleRegister(data.device, 42, short.Parse(textBox_Seconds_NEW.Text));

@@ -538,7 +538,7 @@ namespace VelsaRex
                     {
                         // Written as an 8-byte frame exactly as listed; the Write below sends all
                         // 8 bytes, so its length must change with this array.
-                        Byte[] buff = { 0x01, 04, 00, 00, 00, 35, 0x46, 0xD5 };
+                        Byte[] buff = { 0x01, 04, 00, 00, 00, 35, 0xB1, 0xD3 };
 
                         // The port is reached through the static MainForm.data, so it must be
                         // created and opened before this runs. Otherwise the exception is caught

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -42,6 +43,24 @@ namespace Configurator.Tests
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+        }
+
+        [DllImport("libX11.so.6")]
+        private static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")]
+        private static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+        [DllImport("libX11.so.6")]
+        private static extern int XCloseDisplay(IntPtr display);
+
+        /// <summary>
+        /// Gives the form's window the X input focus, as a window manager does when the user
+        /// clicks it; with no window manager under Xvfb, Mono takes the active form from it.
+        /// </summary>
+        public static void Activate(Form form)
+        {
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            XSetInputFocus(display, form.Handle, 2, IntPtr.Zero);
+            XCloseDisplay(display);
         }
 
         public static T Find<T>(Control root, string name) where T : Control
