@@ -14,7 +14,7 @@ mkdir -p "$out"
 [ "$1" = build ] && exit 0
 port=${MODULE_PORT:-/dev/ttyUSB9}
 inner=$out/$(basename "$port").module
-trap 'kill $(jobs -p) 2>/dev/null; exit' INT TERM EXIT
+trap 'kill $(jobs -p) 2>/dev/null; wait; exit' INT TERM EXIT
 rm -f "$port" "$inner"
 socat PTY,link="$port",raw,echo=0 PTY,link="$inner",raw,echo=0 &
 while [ ! -e "$port" ] || [ ! -e "$inner" ]; do sleep 0.1; done

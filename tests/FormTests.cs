@@ -167,8 +167,7 @@ namespace Configurator.Tests
                     Ui.Find<Button>(Ui.Search(mainForm, 1, 1), "button_Connect").PerformClick();
                     Assert.True(mainForm.flag);
                     mainForm.TestTask();
-                    Ui.PumpUntil(() => MainForm.data.comPort.port.BytesToRead >= 2 * 75);
-                    Assert.Contains("[01][04][46]", module.Output);
+                    Ui.PumpUntil(() => MainForm.data.comPort.port.BytesToRead >= 2 * 75 && module.Output.Contains("[01][04][46]"));
 
                     mainForm.flag = false;
                     // Once the replies to requests already sent are drained, no new ones come.

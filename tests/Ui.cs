@@ -106,10 +106,12 @@ namespace Configurator.Tests
         }
 
         /// <summary>
-        /// Closes the form and the connected port, so that the next test starts clean.
+        /// Stops TestTask, closes the form and the connected port, so that the next test starts
+        /// clean.
         /// </summary>
         public static void Close(MainForm mainForm)
         {
+            mainForm.flag = false;
             mainForm.Dispose();
             MainForm.data.comPort.port?.Close();
             MainForm.data.device = null;
