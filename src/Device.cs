@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO.Ports;
 
@@ -7,7 +6,6 @@ namespace VelsaRex
     /// <summary>
     /// Устройство на линии связи: порт, адрес, опрашиваемые блоки и счетчики обмена
     /// </summary>
-    [Serializable]
     public class Device
     {
         /// <summary>
@@ -17,7 +15,7 @@ namespace VelsaRex
         /// <summary>
         /// СОМ-порт устройства
         /// </summary>
-        [NonSerialized] public SerialPort SerialPort;
+        public SerialPort SerialPort;
         /// <summary>
         /// Адрес устройства
         /// </summary>
@@ -40,7 +38,6 @@ namespace VelsaRex
     /// <summary>
     /// Устройство ModBus RTU
     /// </summary>
-    [Serializable]
     public class ModBusRTUUnit : Device
     {
     }
@@ -48,7 +45,6 @@ namespace VelsaRex
     /// <summary>
     /// Блок переменных, читаемый одним запросом
     /// </summary>
-    [Serializable]
     public class DataItem
     {
         /// <summary>
