@@ -15,22 +15,6 @@ namespace Configurator.Tests
     /// </summary>
     public class FormTests
     {
-        private static void Run(Action<MainForm> job)
-        {
-            using (new Module(1))
-            {
-                MainForm mainForm = Ui.Connect(1);
-                try
-                {
-                    job(mainForm);
-                }
-                finally
-                {
-                    Ui.Close(mainForm);
-                }
-            }
-        }
-
         private static void Written(int register, int value)
         {
             Ui.PumpUntil(() => Module.Holding(register) == value);
@@ -39,7 +23,7 @@ namespace Configurator.Tests
         [Fact]
         public void AoSetPointsAreClampedAndWritten()
         {
-            Run(mainForm =>
+            Ui.Connected(mainForm =>
             {
                 Ui.Enter(mainForm, "textBox_SET_AO1", "1500");
                 Assert.Equal("1000", Ui.Find<TextBox>(mainForm, "textBox_SET_AO1").Text);
@@ -52,7 +36,7 @@ namespace Configurator.Tests
         [Fact]
         public void AiCalibrationTypeAndRangeAreWritten()
         {
-            Run(mainForm =>
+            Ui.Connected(mainForm =>
             {
                 Ui.Enter(mainForm, "textBox_CALIB_AI3", "-350");
                 Assert.Equal("-200", Ui.Find<TextBox>(mainForm, "textBox_CALIB_AI3").Text);
@@ -71,7 +55,7 @@ namespace Configurator.Tests
         [Fact]
         public void ClockFieldsPcTimeAndSaveAreWritten()
         {
-            Run(mainForm =>
+            Ui.Connected(mainForm =>
             {
                 Ui.Find<TabControl>(mainForm, "tabControl1").SelectedIndex = 1;
                 string[] boxes = { "Hours", "Minutes", "Seconds", "Date", "Month", "Year", "DayOfWeek" };
@@ -104,7 +88,7 @@ namespace Configurator.Tests
         [Fact]
         public void LinkSettingsAndSaveAreWritten()
         {
-            Run(mainForm =>
+            Ui.Connected(mainForm =>
             {
                 Ui.Find<TabControl>(mainForm, "tabControl1").SelectedIndex = 1;
                 Ui.Enter(mainForm, "textBox_Addres_NEW", "200", "button_SAVE_LAN");
@@ -124,7 +108,7 @@ namespace Configurator.Tests
         [Fact]
         public void DiWeightsAndCounterResetAreWritten()
         {
-            Run(mainForm =>
+            Ui.Connected(mainForm =>
             {
                 Ui.Enter(mainForm, "textBox_WEIGHT_DI1", "5");
                 Ui.Enter(mainForm, "textBox_WEIGHT_DI8", "8");
@@ -173,9 +157,10 @@ namespace Configurator.Tests
                     // Once the replies to requests already sent are drained, no new ones come.
                     SerialPort port = MainForm.data.comPort.port;
                     Ui.PumpUntil(() => { port.DiscardInBuffer(); Thread.Sleep(500); return port.BytesToRead == 0; });
-                    int requests = Regex.Matches(module.Output, Regex.Escape("<01><04><00><00><00><23>")).Count;
+                    Func<int> requests = () => Regex.Matches(module.Output, Regex.Escape("<01><04><00><00><00><23>")).Count;
+                    int sent = requests();
                     Thread.Sleep(1000);
-                    Assert.Equal(requests, Regex.Matches(module.Output, Regex.Escape("<01><04><00><00><00><23>")).Count);
+                    Assert.Equal(sent, requests());
                 }
                 finally
                 {

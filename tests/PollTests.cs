@@ -43,63 +43,47 @@ namespace Configurator.Tests
         [Fact]
         public void ConnectedModuleIsPolledOntoTheScreen()
         {
-            using (new Module(1, Inputs))
+            Ui.Connected(mainForm =>
             {
-                MainForm mainForm = Ui.Connect(1);
-                try
-                {
-                    Device device = MainForm.data.device;
-                    Assert.Same(device.SerialPort, MainForm.data.comPort.port);
-                    // The first load fills the parameter fields.
-                    Assert.Equal("3", Ui.Find<TextBox>(mainForm, "textBox_Hours_NEW").Text);
-                    Assert.Equal("AO1: 3", Ui.Find<TextBox>(mainForm, "textBox_SET_AO1").Text);
-                    Assert.Equal(3, Ui.Find<ComboBox>(mainForm, "comboBox_AI1").SelectedIndex);
-                    Assert.Equal(2, Ui.Find<ComboBox>(mainForm, "comboBox_BaudRate_NEW").SelectedIndex);
-                    Assert.Equal(1, Ui.Find<ComboBox>(mainForm, "comboBox_Parity_NEW").SelectedIndex);
-                    // Every poll refreshes the values.
-                    Assert.Equal("DI 1: OFF", Ui.Find<TextBox>(mainForm, "textBox_DI1").Text);
-                    Assert.Equal("AI1: 512/25 3 - /", Ui.Find<TextBox>(mainForm, "textBox_AI1").Text);
-                    Assert.Equal("3 Часов", Ui.Find<TextBox>(mainForm, "textBox_Hours").Text);
-                    Assert.Equal("Воскресенье", Ui.Find<TextBox>(mainForm, "textBox_DayOfWeek").Text);
+                Device device = MainForm.data.device;
+                Assert.Same(device.SerialPort, MainForm.data.comPort.port);
+                // The first load fills the parameter fields.
+                Assert.Equal("3", Ui.Find<TextBox>(mainForm, "textBox_Hours_NEW").Text);
+                Assert.Equal("AO1: 3", Ui.Find<TextBox>(mainForm, "textBox_SET_AO1").Text);
+                Assert.Equal(3, Ui.Find<ComboBox>(mainForm, "comboBox_AI1").SelectedIndex);
+                Assert.Equal(2, Ui.Find<ComboBox>(mainForm, "comboBox_BaudRate_NEW").SelectedIndex);
+                Assert.Equal(1, Ui.Find<ComboBox>(mainForm, "comboBox_Parity_NEW").SelectedIndex);
+                // Every poll refreshes the values.
+                Assert.Equal("DI 1: OFF", Ui.Find<TextBox>(mainForm, "textBox_DI1").Text);
+                Assert.Equal("AI1: 512/25 3 - /", Ui.Find<TextBox>(mainForm, "textBox_AI1").Text);
+                Assert.Equal("3 Часов", Ui.Find<TextBox>(mainForm, "textBox_Hours").Text);
+                Assert.Equal("Воскресенье", Ui.Find<TextBox>(mainForm, "textBox_DayOfWeek").Text);
 
-                    // Later polls leave the parameter fields to the user.
-                    Ui.Find<TextBox>(mainForm, "textBox_Hours_NEW").Text = "9";
-                    int answers = device.GoodAnswer;
-                    Ui.PumpUntil(() => device.GoodAnswer >= answers + 4);
-                    Assert.Equal("9", Ui.Find<TextBox>(mainForm, "textBox_Hours_NEW").Text);
-                }
-                finally
-                {
-                    Ui.Close(mainForm);
-                }
-            }
+                // Later polls leave the parameter fields to the user.
+                Ui.Find<TextBox>(mainForm, "textBox_Hours_NEW").Text = "9";
+                int answers = device.GoodAnswer;
+                Ui.PumpUntil(() => device.GoodAnswer >= answers + 4);
+                Assert.Equal("9", Ui.Find<TextBox>(mainForm, "textBox_Hours_NEW").Text);
+            }, Inputs);
         }
 
         [Fact]
         public void DoButtonsSwitchTheOutput()
         {
-            using (new Module(1, "40=1"))
+            Ui.Connected(mainForm =>
             {
-                MainForm mainForm = Ui.Connect(1);
-                try
-                {
-                    Button on = Ui.Find<Button>(mainForm, "button_DO1_ON"), off = Ui.Find<Button>(mainForm, "button_DO1_OFF");
-                    on.PerformClick();
-                    Assert.Equal(Color.LightGreen, on.BackColor);
-                    Assert.Equal(Color.Transparent, off.BackColor);
-                    Ui.PumpUntil(() => Module.Holding(1) == 1);
-                    Assert.Equal("DO 1: ON", Ui.Find<TextBox>(mainForm, "textBox_DO1").Text);
+                Button on = Ui.Find<Button>(mainForm, "button_DO1_ON"), off = Ui.Find<Button>(mainForm, "button_DO1_OFF");
+                on.PerformClick();
+                Assert.Equal(Color.LightGreen, on.BackColor);
+                Assert.Equal(Color.Transparent, off.BackColor);
+                Ui.PumpUntil(() => Module.Holding(1) == 1);
+                Assert.Equal("DO 1: ON", Ui.Find<TextBox>(mainForm, "textBox_DO1").Text);
 
-                    off.PerformClick();
-                    Assert.Equal(Color.LightGreen, off.BackColor);
-                    Assert.Equal(Color.Transparent, on.BackColor);
-                    Ui.PumpUntil(() => Module.Holding(1) == 0);
-                }
-                finally
-                {
-                    Ui.Close(mainForm);
-                }
-            }
+                off.PerformClick();
+                Assert.Equal(Color.LightGreen, off.BackColor);
+                Assert.Equal(Color.Transparent, on.BackColor);
+                Ui.PumpUntil(() => Module.Holding(1) == 0);
+            }, "40=1");
         }
     }
 }

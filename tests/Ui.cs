@@ -95,14 +95,25 @@ namespace Configurator.Tests
         }
 
         /// <summary>
-        /// Searches, connects the first address found and waits for the first load.
+        /// Starts the stand-in at address 1 with the input values, searches, connects it, waits
+        /// for the first load, runs the job and closes everything again.
         /// </summary>
-        public static MainForm Connect(int address)
+        public static void Connected(Action<MainForm> job, params string[] inputs)
         {
-            MainForm mainForm = StartMainForm();
-            Find<Button>(Search(mainForm, address, address), "button_Connect").PerformClick();
-            PumpUntil(() => !mainForm.flag);
-            return mainForm;
+            using (new Module(1, inputs))
+            {
+                MainForm mainForm = StartMainForm();
+                try
+                {
+                    Find<Button>(Search(mainForm, 1, 1), "button_Connect").PerformClick();
+                    PumpUntil(() => !mainForm.flag);
+                    job(mainForm);
+                }
+                finally
+                {
+                    Close(mainForm);
+                }
+            }
         }
 
         /// <summary>
