@@ -38,35 +38,35 @@ namespace VelsaRex
                     {
                         //--получение и заполнение начальных значений--//
                         //--PARAMS--//
-                        textBox_SET_AO1.Invoke(new Action(() => textBox_SET_AO1.Text = "AO1: " + device.DataItems[0].Values[0]));
+                        textBox_SET_AO1.Invoke(new Action(() => textBox_SET_AO1.Text = device.DataItems[0].Values[0].ToString()));
                         // Each Invoke runs its lambda on the control's UI thread and blocks until
                         // it returns. The lambdas read device.DataItems when they run, not when
                         // they are created.
-                        textBox_SET_AO2.Invoke(new Action(() => textBox_SET_AO2.Text = "AO2: " + device.DataItems[0].Values[1]));
+                        textBox_SET_AO2.Invoke(new Action(() => textBox_SET_AO2.Text = device.DataItems[0].Values[1].ToString()));
 
                         // The calibration boxes take the six positions 2 to 7, in the same order
                         // as the AI1 to AI6 labels.
-                        textBox_CALIB_AI1.Invoke(new Action(() => textBox_CALIB_AI1.Text = "CALIB AI1: " + device.DataItems[0].Values[2]));
-                        textBox_CALIB_AI2.Invoke(new Action(() => textBox_CALIB_AI2.Text = "CALIB AI2: " + device.DataItems[0].Values[3]));
-                        textBox_CALIB_AI3.Invoke(new Action(() => textBox_CALIB_AI3.Text = "CALIB AI3: " + device.DataItems[0].Values[4]));
-                        textBox_CALIB_AI4.Invoke(new Action(() => textBox_CALIB_AI4.Text = "CALIB AI4: " + device.DataItems[0].Values[5]));
-                        textBox_CALIB_AI5.Invoke(new Action(() => textBox_CALIB_AI5.Text = "CALIB AI5: " + device.DataItems[0].Values[6]));
-                        textBox_CALIB_AI6.Invoke(new Action(() => textBox_CALIB_AI6.Text = "CALIB AI6: " + device.DataItems[0].Values[7]));
+                        textBox_CALIB_AI1.Invoke(new Action(() => textBox_CALIB_AI1.Text = device.DataItems[0].Values[2].ToString()));
+                        textBox_CALIB_AI2.Invoke(new Action(() => textBox_CALIB_AI2.Text = device.DataItems[0].Values[3].ToString()));
+                        textBox_CALIB_AI3.Invoke(new Action(() => textBox_CALIB_AI3.Text = device.DataItems[0].Values[4].ToString()));
+                        textBox_CALIB_AI4.Invoke(new Action(() => textBox_CALIB_AI4.Text = device.DataItems[0].Values[5].ToString()));
+                        textBox_CALIB_AI5.Invoke(new Action(() => textBox_CALIB_AI5.Text = device.DataItems[0].Values[6].ToString()));
+                        textBox_CALIB_AI6.Invoke(new Action(() => textBox_CALIB_AI6.Text = device.DataItems[0].Values[7].ToString()));
 
                         // MIN and MAX take turns through positions 8 to 19, with two positions for
                         // each input. For example, AI3 reads 12 for MIN and 13 for MAX.
-                        textBox_MIN_AI1.Invoke(new Action(() => textBox_MIN_AI1.Text = "MIN: " + device.DataItems[0].Values[8]));
-                        textBox_MAX_AI1.Invoke(new Action(() => textBox_MAX_AI1.Text = "MAX: " + device.DataItems[0].Values[9]));
-                        textBox_MIN_AI2.Invoke(new Action(() => textBox_MIN_AI2.Text = "MIN: " + device.DataItems[0].Values[10]));
-                        textBox_MAX_AI2.Invoke(new Action(() => textBox_MAX_AI2.Text = "MAX: " + device.DataItems[0].Values[11]));
-                        textBox_MIN_AI3.Invoke(new Action(() => textBox_MIN_AI3.Text = "MIN: " + device.DataItems[0].Values[12]));
-                        textBox_MAX_AI3.Invoke(new Action(() => textBox_MAX_AI3.Text = "MAX: " + device.DataItems[0].Values[13]));
-                        textBox_MIN_AI4.Invoke(new Action(() => textBox_MIN_AI4.Text = "MIN: " + device.DataItems[0].Values[14]));
-                        textBox_MAX_AI4.Invoke(new Action(() => textBox_MAX_AI4.Text = "MAX: " + device.DataItems[0].Values[15]));
-                        textBox_MIN_AI5.Invoke(new Action(() => textBox_MIN_AI5.Text = "MIN: " + device.DataItems[0].Values[16]));
-                        textBox_MAX_AI5.Invoke(new Action(() => textBox_MAX_AI5.Text = "MAX: " + device.DataItems[0].Values[17]));
-                        textBox_MIN_AI6.Invoke(new Action(() => textBox_MIN_AI6.Text = "MIN: " + device.DataItems[0].Values[18]));
-                        textBox_MAX_AI6.Invoke(new Action(() => textBox_MAX_AI6.Text = "MAX: " + device.DataItems[0].Values[19]));
+                        textBox_MIN_AI1.Invoke(new Action(() => textBox_MIN_AI1.Text = device.DataItems[0].Values[8].ToString()));
+                        textBox_MAX_AI1.Invoke(new Action(() => textBox_MAX_AI1.Text = device.DataItems[0].Values[9].ToString()));
+                        textBox_MIN_AI2.Invoke(new Action(() => textBox_MIN_AI2.Text = device.DataItems[0].Values[10].ToString()));
+                        textBox_MAX_AI2.Invoke(new Action(() => textBox_MAX_AI2.Text = device.DataItems[0].Values[11].ToString()));
+                        textBox_MIN_AI3.Invoke(new Action(() => textBox_MIN_AI3.Text = device.DataItems[0].Values[12].ToString()));
+                        textBox_MAX_AI3.Invoke(new Action(() => textBox_MAX_AI3.Text = device.DataItems[0].Values[13].ToString()));
+                        textBox_MIN_AI4.Invoke(new Action(() => textBox_MIN_AI4.Text = device.DataItems[0].Values[14].ToString()));
+                        textBox_MAX_AI4.Invoke(new Action(() => textBox_MAX_AI4.Text = device.DataItems[0].Values[15].ToString()));
+                        textBox_MIN_AI5.Invoke(new Action(() => textBox_MIN_AI5.Text = device.DataItems[0].Values[16].ToString()));
+                        textBox_MAX_AI5.Invoke(new Action(() => textBox_MAX_AI5.Text = device.DataItems[0].Values[17].ToString()));
+                        textBox_MIN_AI6.Invoke(new Action(() => textBox_MIN_AI6.Text = device.DataItems[0].Values[18].ToString()));
+                        textBox_MAX_AI6.Invoke(new Action(() => textBox_MAX_AI6.Text = device.DataItems[0].Values[19].ToString()));
                         
                         // Setting SelectedIndex to a number outside the combo box's item list,
                         // other than -1, throws ArgumentOutOfRangeException. The value read from

@@ -49,7 +49,8 @@ namespace Configurator.Tests
                 Assert.Same(device.SerialPort, MainForm.data.comPort.port);
                 // The first load fills the parameter fields.
                 Assert.Equal("3", Ui.Find<TextBox>(mainForm, "textBox_Hours_NEW").Text);
-                Assert.Equal("AO1: 3", Ui.Find<TextBox>(mainForm, "textBox_SET_AO1").Text);
+                Assert.Equal("3", Ui.Find<TextBox>(mainForm, "textBox_SET_AO1").Text);
+                Assert.Equal("5", Ui.Find<TextBox>(mainForm, "textBox_CALIB_AI1").Text);
                 Assert.Equal(3, Ui.Find<ComboBox>(mainForm, "comboBox_AI1").SelectedIndex);
                 Assert.Equal(2, Ui.Find<ComboBox>(mainForm, "comboBox_BaudRate_NEW").SelectedIndex);
                 Assert.Equal(1, Ui.Find<ComboBox>(mainForm, "comboBox_Parity_NEW").SelectedIndex);
@@ -58,6 +59,11 @@ namespace Configurator.Tests
                 Assert.Equal("AI1: 512/25 3 - /", Ui.Find<TextBox>(mainForm, "textBox_AI1").Text);
                 Assert.Equal("3 Часов", Ui.Find<TextBox>(mainForm, "textBox_Hours").Text);
                 Assert.Equal("Воскресенье", Ui.Find<TextBox>(mainForm, "textBox_DayOfWeek").Text);
+
+                // The focus passing through an untouched set box writes its loaded number.
+                mainForm.ActiveControl = Ui.Find<TextBox>(mainForm, "textBox_CALIB_AI1");
+                mainForm.ActiveControl = Ui.Find<TextBox>(mainForm, "textBox_SET_AO2");
+                Ui.PumpUntil(() => Module.Holding(10) == 5);
 
                 // Later polls leave the parameter fields to the user.
                 Ui.Find<TextBox>(mainForm, "textBox_Hours_NEW").Text = "9";
