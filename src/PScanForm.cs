@@ -63,17 +63,25 @@ namespace VelsaRex
         }
 
         /// <summary>
-        /// Делает выбранный адрес устройством главного окна с двумя блоками, которые оно читает:
-        /// входные регистры (функция 4) и регистры хранения (функция 3) с нулевого
+        /// Устройство с двумя блоками, которые читает главное окно: входные регистры (функция 4)
+        /// и регистры хранения (функция 3) с нулевого
+        /// </summary>
+        public static ModBusRTUUnit Unit(SerialPort port, int address)
+        {
+            ModBusRTUUnit unit = new ModBusRTUUnit { SerialPort = port, Address = address };
+            unit.DataItems.Add(new DataItem { Group = 0, Function = 4, Variable = 0, DataType_ = DataItem.DataType.INT });
+            unit.DataItems.Add(new DataItem { Group = 1, Function = 3, Variable = 0, DataType_ = DataItem.DataType.INT });
+            return unit;
+        }
+
+        /// <summary>
+        /// Делает выбранный адрес устройством главного окна
         /// </summary>
         public void Connect()
         {
             int? address = view.SelectedAddress;
             if (address == null) return;
-            ModBusRTUUnit unit = new ModBusRTUUnit { SerialPort = port, Address = address.Value };
-            unit.DataItems.Add(new DataItem { Group = 0, Function = 4, Variable = 0, DataType_ = DataItem.DataType.INT });
-            unit.DataItems.Add(new DataItem { Group = 1, Function = 3, Variable = 0, DataType_ = DataItem.DataType.INT });
-            MainForm.data.device = unit;
+            MainForm.data.device = Unit(port, address.Value);
             MainForm.data.comPort.port = port;
             // Следующий удачный опрос заново заполнит поля параметров
             mainForm.flag = true;

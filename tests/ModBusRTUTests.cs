@@ -10,14 +10,6 @@ namespace Configurator.Tests
     /// </summary>
     public class ModBusRTUTests
     {
-        private static ModBusRTUUnit Unit(SerialPort port, int address = 1)
-        {
-            ModBusRTUUnit unit = new ModBusRTUUnit { SerialPort = port, Address = address };
-            unit.DataItems.Add(new DataItem { Group = 0, Function = 4, Variable = 0, DataType_ = DataItem.DataType.INT });
-            unit.DataItems.Add(new DataItem { Group = 1, Function = 3, Variable = 0, DataType_ = DataItem.DataType.INT });
-            return unit;
-        }
-
         private static SerialPort Open()
         {
             SerialPort port = new SerialPort(Module.Port, 9600, Parity.None, 8, StopBits.One);
@@ -31,7 +23,7 @@ namespace Configurator.Tests
             using (new Module(1, "5=12", "6=1"))
             using (SerialPort port = Open())
             {
-                ModBusRTUUnit unit = Unit(port);
+                ModBusRTUUnit unit = PScanForm.Unit(port, 1);
                 short[] inputs = new short[10], discrete = new short[3], holding = new short[3], coils = new short[3];
                 Assert.Equal("Good", ModBusRTU.SendFc4(unit, 1, 0, 10, 100, ref inputs));
                 Assert.Equal(new short[] { 0, 0, 0, 0, 0, 12, 1, 0, 0, 0 }, inputs);
@@ -49,7 +41,7 @@ namespace Configurator.Tests
             using (Module module = new Module(1))
             using (SerialPort port = Open())
             {
-                ModBusRTUUnit unit = Unit(port);
+                ModBusRTUUnit unit = PScanForm.Unit(port, 1);
                 ModBusRTU.WriteSingleRegister(unit, 8, 1000);
                 ModBusRTU.WriteSingleCoil(unit, 2, 1);
                 short[] holding = new short[9], coils = new short[3];
@@ -72,17 +64,17 @@ namespace Configurator.Tests
             using (SerialPort port = Open())
             {
                 short[] values = new short[5];
-                ModBusRTUUnit closed = Unit(new SerialPort(Module.Port));
+                ModBusRTUUnit closed = PScanForm.Unit(new SerialPort(Module.Port), 1);
                 Assert.Equal("Serial port not open", ModBusRTU.SendFc4(closed, 1, 0, 1, 100, ref values));
                 Assert.Equal(1, closed.СomPortError);
 
                 // Nothing answers at address 2: the empty reply fails the CRC check.
-                ModBusRTUUnit silent = Unit(port, 2);
+                ModBusRTUUnit silent = PScanForm.Unit(port, 2);
                 Assert.Equal("CRC error", ModBusRTU.SendFc4(silent, 2, 0, 1, 100, ref values));
                 Assert.Equal(1, silent.CrcError);
 
                 // Registers past the module's 100 bring a short exception reply (code 2).
-                ModBusRTUUnit unit = Unit(port);
+                ModBusRTUUnit unit = PScanForm.Unit(port, 1);
                 Assert.Equal("Error code - 2", ModBusRTU.SendFc4(unit, 1, 99, 5, 100, ref values));
                 Assert.Equal(1, unit.ReadError);
             }
@@ -96,7 +88,7 @@ namespace Configurator.Tests
             using (new Module(1))
             using (SerialPort port = Open())
             {
-                ModBusRTUUnit unit = Unit(port, 2);
+                ModBusRTUUnit unit = PScanForm.Unit(port, 2);
                 // Each poll reads two blocks: three polls fail six times, the fourth a seventh.
                 for (int i = 0; i < 3; i++) ModBusRTU.UpdateValues(unit, 100);
                 Assert.True(unit.Quality);
