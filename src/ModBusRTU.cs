@@ -240,10 +240,11 @@ namespace VelsaRex
 
                 //Пробуем опросить устройство
                 response = UpdateValue(device, Convert.ToByte(item[6]), item[1], item[2], item[3], requestResponseTimeout);
-                // On a failed read, response is null. Items keep their previous Value, but their
-                // time stamp and quality are still refreshed below.
+                // On a failed read, response is null. The items of this request keep their
+                // previous values, time stamp and quality.
                 if (response == null)
                 {
+                    continue;
                 }
                 /*Возвращаемый массив содержит только значения, то есть он соответствует
                  * части основного массива, выпадают названия и все остальное, на этом
@@ -299,7 +300,7 @@ namespace VelsaRex
                         // Fixed wait before reading, as in the read functions. The whole reply is
                         // expected to have arrived by then.
                         System.Threading.Thread.Sleep(requestResponseTimeout);
-                        byte[] response = null;//Тут будет лежать ответ контроллера
+                        byte[] response = new byte[0];//Тут будет лежать ответ контроллера
                         GetResponse(((Device)writeNewVal[0][1]).SerialPort, ref response);
 
 
@@ -350,7 +351,13 @@ namespace VelsaRex
                             // Only a confirmed write leaves the queue.
                             writeNewVal.RemoveAt(0);
                         }
-                        else ((Device)writeNewVal[0][1]).WriteError++;
+                        else
+                        {
+                            // An unconfirmed write stays at the head and is sent again before the
+                            // next read request.
+                            ((Device)writeNewVal[0][1]).WriteError++;
+                            return;
+                        }
 
                     }
                     else break;
@@ -967,7 +974,8 @@ namespace VelsaRex
             req[req.Length - 1] = CRC[1];
             // The frame is only queued here. WriteValue sends it during the next poll of this
             // device's port.
-            writeNewVal.Add(new object[] { req, dev, value });
+            lock (writeNewVal)
+                writeNewVal.Add(new object[] { req, dev, value });
         }
 
         /// <summary>
@@ -997,7 +1005,8 @@ namespace VelsaRex
             req[req.Length - 1] = CRC[1];
             // Coil entries hold two objects and register entries three. WriteValue reads only the
             // first two.
-            writeNewVal.Add(new object[] { req, dev });
+            lock (writeNewVal)
+                writeNewVal.Add(new object[] { req, dev });
         }
         /// <summary>
         /// Выполняет конвертацию из строки

@@ -1,5 +1,6 @@
 using System.IO;
 using System.IO.Ports;
+using System.Threading.Tasks;
 using VelsaRex;
 using Xunit;
 
@@ -54,6 +55,33 @@ namespace Configurator.Tests
                 Assert.Equal(1000, unit.DataItems[1].Values[8]);
                 Assert.Equal("Good", ModBusRTU.SendFc1(unit, 1, 0, 3, 100, ref coils));
                 Assert.Equal(new short[] { 0, 0, 1 }, coils);
+            }
+        }
+
+        [Fact]
+        public void AnUnansweredWriteWaitsForTheNextPollAndTheReadsKeepTheirValues()
+        {
+            ModBusRTUUnit unit;
+            using (new Module(1, "3=4"))
+            using (SerialPort port = Open())
+            {
+                unit = PScanForm.Unit(port, 1);
+                ModBusRTU.UpdateValues(unit, 100);
+                // Nothing answers at address 2: the poll tries the write before each of its two
+                // reads and returns.
+                unit.Address = 2;
+                ModBusRTU.WriteSingleRegister(unit, 8, 7);
+                Assert.True(Task.Run(() => ModBusRTU.UpdateValues(unit, 100)).Wait(10000));
+                Assert.Equal(2, unit.WriteError);
+                Assert.Equal(4, unit.DataItems[0].Values[3]);
+            }
+            using (Module module = new Module(2))
+            using (SerialPort port = Open())
+            {
+                unit.SerialPort = port;
+                ModBusRTU.UpdateValues(unit, 100);
+                Assert.Contains("[02][06][00][08][00][07]", module.Output);
+                Assert.Equal(7, unit.DataItems[1].Values[8]);
             }
         }
 
