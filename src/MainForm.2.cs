@@ -952,7 +952,7 @@ namespace VelsaRex
             // label103
             // 
             this.label103.AutoSize = true;
-            this.label103.Location = new Point(806, 802);
+            this.label103.Location = new Point(494, 479);
             this.label103.Name = "label103";
             this.label103.Size = new Size(147, 13);
             this.label103.TabIndex = 24;
@@ -962,7 +962,7 @@ namespace VelsaRex
             // 
             this.textBox_BATTERY1.Enabled = false;
             this.textBox_BATTERY1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.textBox_BATTERY1.Location = new Point(970, 799);
+            this.textBox_BATTERY1.Location = new Point(702, 476);
             this.textBox_BATTERY1.Name = "textBox_BATTERY1";
             this.textBox_BATTERY1.ReadOnly = true;
             this.textBox_BATTERY1.Size = new Size(64, 20);

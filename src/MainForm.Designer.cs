@@ -21,6 +21,7 @@ namespace VelsaRex
 
         private void textBox_MAX_AI4_Enter(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_MAX_AI4.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 23, short.Parse(textBox_MAX_AI4.Text));
         }
 
@@ -31,11 +32,13 @@ namespace VelsaRex
 
         private void textBox_MIN_AI5_Enter(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_MIN_AI5.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 24, short.Parse(textBox_MIN_AI5.Text));
         }
 
         private void textBox_MAX_AI5_Enter(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_MAX_AI5.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 25, short.Parse(textBox_MAX_AI5.Text));
         }
 
@@ -46,16 +49,19 @@ namespace VelsaRex
 
         private void textBox_MIN_AI6_Enter(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_MIN_AI6.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 26, short.Parse(textBox_MIN_AI6.Text));
         }
 
         private void textBox_MAX_AI6_Enter(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_MAX_AI6.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 27, short.Parse(textBox_MAX_AI6.Text));
         }
 
         private void textBox_Hours_NEW_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_Hours_NEW.Text, out _)) return;
             if (short.Parse(textBox_Hours_NEW.Text) > 23)
             {
                 textBox_Hours_NEW.Text = "23";
@@ -69,6 +75,7 @@ namespace VelsaRex
 
         private void textBox_Minutes_NEW_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_Minutes_NEW.Text, out _)) return;
             if (short.Parse(textBox_Minutes_NEW.Text) > 59)
             {
                 textBox_Minutes_NEW.Text = "59";
@@ -82,6 +89,7 @@ namespace VelsaRex
 
         private void textBox_Seconds_NEW_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_Seconds_NEW.Text, out _)) return;
             if (short.Parse(textBox_Seconds_NEW.Text) > 59)
             {
                 textBox_Seconds_NEW.Text = "59";
@@ -95,6 +103,7 @@ namespace VelsaRex
 
         private void textBox_Date_NEW_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_Date_NEW.Text, out _)) return;
             if (short.Parse(textBox_Date_NEW.Text) > 31)
             {
                 textBox_Date_NEW.Text = "31";
@@ -108,6 +117,7 @@ namespace VelsaRex
 
         private void textBox_Month_NEW_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_Month_NEW.Text, out _)) return;
             if (short.Parse(textBox_Month_NEW.Text) > 12)
             {
                 textBox_Month_NEW.Text = "12";
@@ -121,6 +131,7 @@ namespace VelsaRex
 
         private void textBox_Year_NEW_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_Year_NEW.Text, out _)) return;
             if (short.Parse(textBox_Year_NEW.Text) > 99)
             {
                 textBox_Year_NEW.Text = "99";
@@ -134,6 +145,7 @@ namespace VelsaRex
 
         private void textBox_DayOfWeek_NEW_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_DayOfWeek_NEW.Text, out _)) return;
             if (short.Parse(textBox_DayOfWeek_NEW.Text) > 7)
             {
                 textBox_DayOfWeek_NEW.Text = "7";
@@ -153,6 +165,7 @@ namespace VelsaRex
 
         private void textBox_Addres_NEW_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_Addres_NEW.Text, out _)) return;
             if (short.Parse(textBox_Addres_NEW.Text) > 127)
             {
                 textBox_Addres_NEW.Text = "127";
@@ -176,6 +189,7 @@ namespace VelsaRex
 
         private void textBox_StopBit_NEW_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_StopBit_NEW.Text, out _)) return;
             if (short.Parse(textBox_StopBit_NEW.Text) > 2)
             {
                 textBox_StopBit_NEW.Text = "2";
@@ -201,53 +215,62 @@ namespace VelsaRex
 
         private void textBox_WEIGHT_DI1_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_WEIGHT_DI1.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 60, short.Parse(textBox_WEIGHT_DI1.Text));
         }
 
         private void textBox_WEIGHT_DI2_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_WEIGHT_DI2.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 61, short.Parse(textBox_WEIGHT_DI2.Text));
         }
 
         private void textBox_WEIGHT_DI3_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_WEIGHT_DI3.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 62, short.Parse(textBox_WEIGHT_DI3.Text));
         }
 
         private void textBox_WEIGHT_DI4_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_WEIGHT_DI4.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 63, short.Parse(textBox_WEIGHT_DI4.Text));
         }
 
         private void textBox_WEIGHT_DI5_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_WEIGHT_DI5.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 64, short.Parse(textBox_WEIGHT_DI5.Text));
         }
 
         private void textBox_WEIGHT_DI6_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_WEIGHT_DI6.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 65, short.Parse(textBox_WEIGHT_DI6.Text));
         }
 
         private void textBox_WEIGHT_DI7_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_WEIGHT_DI7.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 66, short.Parse(textBox_WEIGHT_DI7.Text));
         }
 
         private void textBox_WEIGHT_DI8_Leave(object sender, EventArgs e)
         {
+            if (!short.TryParse(textBox_WEIGHT_DI8.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 67, short.Parse(textBox_WEIGHT_DI8.Text));
         }
 
         private void button_SET_PC_TIME_Click(object sender, EventArgs e)
         {
-            textBox_Hours_NEW.Text = DateTime.Now.Hour.ToString();
-            textBox_Minutes_NEW.Text = DateTime.Now.Minute.ToString();
-            textBox_Seconds_NEW.Text = DateTime.Now.Second.ToString();
-            textBox_Date_NEW.Text = DateTime.Now.Day.ToString();
-            textBox_Month_NEW.Text = DateTime.Now.Month.ToString();
-            textBox_Year_NEW.Text = (DateTime.Now.Year % 100).ToString();
-            textBox_DayOfWeek_NEW.Text = (DateTime.Now.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)DateTime.Now.DayOfWeek).ToString();
+            DateTime now = DateTime.Now;
+            textBox_Hours_NEW.Text = now.Hour.ToString();
+            textBox_Minutes_NEW.Text = now.Minute.ToString();
+            textBox_Seconds_NEW.Text = now.Second.ToString();
+            textBox_Date_NEW.Text = now.Day.ToString();
+            textBox_Month_NEW.Text = now.Month.ToString();
+            textBox_Year_NEW.Text = (now.Year % 100).ToString();
+            textBox_DayOfWeek_NEW.Text = (now.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)now.DayOfWeek).ToString();
             ModBusRTU.WriteSingleRegister(data.device, 40, short.Parse(textBox_Hours_NEW.Text));
             ModBusRTU.WriteSingleRegister(data.device, 41, short.Parse(textBox_Minutes_NEW.Text));
             ModBusRTU.WriteSingleRegister(data.device, 42, short.Parse(textBox_Seconds_NEW.Text));

@@ -554,11 +554,12 @@ namespace VelsaRex
         /// <summary>
         /// Clamps the AO1 setpoint to the range 0..1000, shows the clamped text back in the box,
         /// then writes it to register 8. For example, typing 1500 leaves "1000" in the box and
-        /// sends 1000. The text must parse as an Int16 (-32768..32767); anything else throws from
-        /// Int16.Parse before any write.
+        /// sends 1000. Text that is not an Int16 (-32768..32767), such as an empty box, stays as it
+        /// is and nothing is written.
         /// </summary>
         private void textBox_SET_AO1_AcceptsTabChanged(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_SET_AO1.Text, out _)) return;
             if (Int16.Parse(textBox_SET_AO1.Text) > 1000)
                 textBox_SET_AO1.Text = "1000";
             if (Int16.Parse(textBox_SET_AO1.Text) < 0)
@@ -574,6 +575,7 @@ namespace VelsaRex
         /// </summary>
         private void textBox_SET_AO2_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_SET_AO2.Text, out _)) return;
             if (Int16.Parse(textBox_SET_AO2.Text) > 1000)
                 textBox_SET_AO2.Text = "1000";
             if (Int16.Parse(textBox_SET_AO2.Text) < 0)
@@ -683,6 +685,7 @@ namespace VelsaRex
         /// </summary>
         private void textBox_CALIB_AI1_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_CALIB_AI1.Text, out _)) return;
             if (Int16.Parse(textBox_CALIB_AI1.Text) > 200) textBox_CALIB_AI1.Text = "200";
             if (Int16.Parse(textBox_CALIB_AI1.Text) < -200) textBox_CALIB_AI1.Text = "-200";
 
@@ -691,6 +694,7 @@ namespace VelsaRex
 
         private void textBox_CALIB_AI2_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_CALIB_AI2.Text, out _)) return;
             if (Int16.Parse(textBox_CALIB_AI2.Text) > 200) textBox_CALIB_AI2.Text = "200";
             if (Int16.Parse(textBox_CALIB_AI2.Text) < -200) textBox_CALIB_AI2.Text = "-200";
 
@@ -699,6 +703,7 @@ namespace VelsaRex
 
         private void textBox_CALIB_AI3_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_CALIB_AI3.Text, out _)) return;
             if (Int16.Parse(textBox_CALIB_AI3.Text) > 200) textBox_CALIB_AI3.Text = "200";
             if (Int16.Parse(textBox_CALIB_AI3.Text) < -200) textBox_CALIB_AI3.Text = "-200";
 
@@ -707,6 +712,7 @@ namespace VelsaRex
 
         private void textBox_CALIB_AI4_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_CALIB_AI4.Text, out _)) return;
             if (Int16.Parse(textBox_CALIB_AI4.Text) > 200) textBox_CALIB_AI4.Text = "200";
             if (Int16.Parse(textBox_CALIB_AI4.Text) < -200) textBox_CALIB_AI4.Text = "-200";
 
@@ -715,6 +721,7 @@ namespace VelsaRex
 
         private void textBox_CALIB_AI5_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_CALIB_AI5.Text, out _)) return;
             if (Int16.Parse(textBox_CALIB_AI5.Text) > 200) textBox_CALIB_AI5.Text = "200";
             if (Int16.Parse(textBox_CALIB_AI5.Text) < -200) textBox_CALIB_AI5.Text = "-200";
 
@@ -723,6 +730,7 @@ namespace VelsaRex
 
         private void textBox_CALIB_AI6_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_CALIB_AI6.Text, out _)) return;
             if (Int16.Parse(textBox_CALIB_AI6.Text) > 200) textBox_CALIB_AI6.Text = "200";
             if (Int16.Parse(textBox_CALIB_AI6.Text) < -200) textBox_CALIB_AI6.Text = "-200";
 
@@ -746,6 +754,7 @@ namespace VelsaRex
         /// </summary>
         private void textBox_MIN_AI1_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_MIN_AI1.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 16, Int16.Parse(textBox_MIN_AI1.Text));
         }
 
@@ -754,6 +763,7 @@ namespace VelsaRex
         /// </summary>
         private void textBox_MAX_AI1_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_MAX_AI1.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 17, Int16.Parse(textBox_MAX_AI1.Text));
         }
 
@@ -764,11 +774,13 @@ namespace VelsaRex
 
         private void textBox_MIN_AI2_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_MIN_AI2.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 18, Int16.Parse(textBox_MIN_AI2.Text));
         }
 
         private void textBox_MAX_AI2_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_MAX_AI2.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 19, Int16.Parse(textBox_MAX_AI2.Text));
         }
 
@@ -779,11 +791,13 @@ namespace VelsaRex
 
         private void textBox_MIN_AI3_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_MIN_AI3.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 20, Int16.Parse(textBox_MIN_AI3.Text));
         }
 
         private void textBox_MAX_AI3_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_MAX_AI3.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 21, Int16.Parse(textBox_MAX_AI3.Text));
         }
 
@@ -794,6 +808,7 @@ namespace VelsaRex
 
         private void textBox_MIN_AI4_Enter(object sender, EventArgs e)
         {
+            if (!Int16.TryParse(textBox_MIN_AI4.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 22, Int16.Parse(textBox_MIN_AI4.Text));
         }
 

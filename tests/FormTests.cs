@@ -25,6 +25,9 @@ namespace Configurator.Tests
         {
             Ui.Connected(mainForm =>
             {
+                // A number past Int16 is left in the box and not written.
+                Ui.Enter(mainForm, "textBox_SET_AO1", "40000");
+                Assert.Equal("40000", Ui.Find<TextBox>(mainForm, "textBox_SET_AO1").Text);
                 Ui.Enter(mainForm, "textBox_SET_AO1", "1500");
                 Assert.Equal("1000", Ui.Find<TextBox>(mainForm, "textBox_SET_AO1").Text);
                 Ui.Enter(mainForm, "textBox_SET_AO2", "700");
@@ -38,6 +41,7 @@ namespace Configurator.Tests
         {
             Ui.Connected(mainForm =>
             {
+                Ui.Enter(mainForm, "textBox_MIN_AI5", "");
                 Ui.Enter(mainForm, "textBox_CALIB_AI3", "-350");
                 Assert.Equal("-200", Ui.Find<TextBox>(mainForm, "textBox_CALIB_AI3").Text);
                 Ui.Enter(mainForm, "textBox_CALIB_AI6", "150");
@@ -61,6 +65,7 @@ namespace Configurator.Tests
                 string[] boxes = { "Hours", "Minutes", "Seconds", "Date", "Month", "Year", "DayOfWeek" };
                 string[] typed = { "30", "61", "-1", "0", "13", "5", "9" };
                 int[] clamped = { 23, 59, 0, 1, 12, 22, 7 };
+                Ui.Enter(mainForm, "textBox_Hours_NEW", "", "button_SAVE_LAN");
                 for (int i = 0; i < boxes.Length; i++)
                     Ui.Enter(mainForm, "textBox_" + boxes[i] + "_NEW", typed[i], "button_SAVE_LAN");
                 for (int i = 0; i < boxes.Length; i++)
@@ -91,6 +96,7 @@ namespace Configurator.Tests
             Ui.Connected(mainForm =>
             {
                 Ui.Find<TabControl>(mainForm, "tabControl1").SelectedIndex = 1;
+                Ui.Enter(mainForm, "textBox_Addres_NEW", "x", "button_SAVE_LAN");
                 Ui.Enter(mainForm, "textBox_Addres_NEW", "200", "button_SAVE_LAN");
                 Assert.Equal("127", Ui.Find<TextBox>(mainForm, "textBox_Addres_NEW").Text);
                 Ui.Find<ComboBox>(mainForm, "comboBox_BaudRate_NEW").SelectedIndex = 3;
@@ -110,6 +116,7 @@ namespace Configurator.Tests
         {
             Ui.Connected(mainForm =>
             {
+                Ui.Enter(mainForm, "textBox_WEIGHT_DI1", "");
                 Ui.Enter(mainForm, "textBox_WEIGHT_DI1", "5");
                 Ui.Enter(mainForm, "textBox_WEIGHT_DI8", "8");
                 Button reset = Ui.Find<Button>(mainForm, "button_RESET_COUNTS");
