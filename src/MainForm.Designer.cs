@@ -411,7 +411,7 @@ namespace VelsaRex
             this.comboBox_Parity_NEW.Name = "comboBox_Parity_NEW";
             this.comboBox_Parity_NEW.Size = new Size(121, 21);
             this.comboBox_Parity_NEW.TabIndex = 21;
-            this.comboBox_Parity_NEW.SelectedIndexChanged += new EventHandler(this.comboBox_Parity_NEW_Leave);
+            this.comboBox_Parity_NEW.SelectedIndexChanged += new EventHandler(this.comboBox_Parity_NEW_SelectedIndexChanged);
             // 
             // textBox_StopBit_NEW
             // 
@@ -435,7 +435,7 @@ namespace VelsaRex
             this.comboBox_BaudRate_NEW.Name = "comboBox_BaudRate_NEW";
             this.comboBox_BaudRate_NEW.Size = new Size(121, 21);
             this.comboBox_BaudRate_NEW.TabIndex = 19;
-            this.comboBox_BaudRate_NEW.SelectedIndexChanged += new EventHandler(this.comboBox_BaudRate_NEW_Leave);
+            this.comboBox_BaudRate_NEW.SelectedIndexChanged += new EventHandler(this.comboBox_BaudRate_NEW_SelectedIndexChanged);
             // 
             // textBox_Addres_NEW
             // 
@@ -1179,7 +1179,7 @@ namespace VelsaRex
             this.textBox_CALIB_AI6.Size = new Size(64, 20);
             this.textBox_CALIB_AI6.TabIndex = 20;
             this.textBox_CALIB_AI6.TextAlign = HorizontalAlignment.Right;
-            this.textBox_CALIB_AI6.Leave += new EventHandler(this.textBox_CALIB_AI6_Enter);
+            this.textBox_CALIB_AI6.Leave += new EventHandler(this.textBox_CALIB_AI6_Leave);
             // 
             // label59
             // 
@@ -1197,7 +1197,7 @@ namespace VelsaRex
             this.textBox_CALIB_AI5.Size = new Size(64, 20);
             this.textBox_CALIB_AI5.TabIndex = 18;
             this.textBox_CALIB_AI5.TextAlign = HorizontalAlignment.Right;
-            this.textBox_CALIB_AI5.Leave += new EventHandler(this.textBox_CALIB_AI5_Enter);
+            this.textBox_CALIB_AI5.Leave += new EventHandler(this.textBox_CALIB_AI5_Leave);
             // 
             // label58
             // 
@@ -1215,7 +1215,7 @@ namespace VelsaRex
             this.textBox_CALIB_AI4.Size = new Size(64, 20);
             this.textBox_CALIB_AI4.TabIndex = 16;
             this.textBox_CALIB_AI4.TextAlign = HorizontalAlignment.Right;
-            this.textBox_CALIB_AI4.Leave += new EventHandler(this.textBox_CALIB_AI4_Enter);
+            this.textBox_CALIB_AI4.Leave += new EventHandler(this.textBox_CALIB_AI4_Leave);
             // 
             // label57
             // 
@@ -1233,7 +1233,7 @@ namespace VelsaRex
             this.textBox_CALIB_AI3.Size = new Size(64, 20);
             this.textBox_CALIB_AI3.TabIndex = 14;
             this.textBox_CALIB_AI3.TextAlign = HorizontalAlignment.Right;
-            this.textBox_CALIB_AI3.Leave += new EventHandler(this.textBox_CALIB_AI3_Enter);
+            this.textBox_CALIB_AI3.Leave += new EventHandler(this.textBox_CALIB_AI3_Leave);
             // 
             // label56
             // 
@@ -1251,7 +1251,7 @@ namespace VelsaRex
             this.textBox_CALIB_AI2.Size = new Size(64, 20);
             this.textBox_CALIB_AI2.TabIndex = 12;
             this.textBox_CALIB_AI2.TextAlign = HorizontalAlignment.Right;
-            this.textBox_CALIB_AI2.Leave += new EventHandler(this.textBox_CALIB_AI2_Enter);
+            this.textBox_CALIB_AI2.Leave += new EventHandler(this.textBox_CALIB_AI2_Leave);
             // 
             // label55
             // 
@@ -1269,7 +1269,7 @@ namespace VelsaRex
             this.textBox_CALIB_AI1.Size = new Size(64, 20);
             this.textBox_CALIB_AI1.TabIndex = 10;
             this.textBox_CALIB_AI1.TextAlign = HorizontalAlignment.Right;
-            this.textBox_CALIB_AI1.Leave += new EventHandler(this.textBox_CALIB_AI1_Enter);
+            this.textBox_CALIB_AI1.Leave += new EventHandler(this.textBox_CALIB_AI1_Leave);
             // 
             // groupBox4
             // 
@@ -1315,7 +1315,7 @@ namespace VelsaRex
             this.textBox_SET_AO2.Size = new Size(64, 20);
             this.textBox_SET_AO2.TabIndex = 12;
             this.textBox_SET_AO2.TextAlign = HorizontalAlignment.Right;
-            this.textBox_SET_AO2.Leave += new EventHandler(this.textBox_SET_AO2_Enter);
+            this.textBox_SET_AO2.Leave += new EventHandler(this.textBox_SET_AO2_Leave);
             // 
             // label54
             // 
@@ -1354,7 +1354,7 @@ namespace VelsaRex
             this.textBox_SET_AO1.Size = new Size(64, 20);
             this.textBox_SET_AO1.TabIndex = 8;
             this.textBox_SET_AO1.TextAlign = HorizontalAlignment.Right;
-            this.textBox_SET_AO1.Leave += new EventHandler(this.textBox_SET_AO1_AcceptsTabChanged);
+            this.textBox_SET_AO1.Leave += new EventHandler(this.textBox_SET_AO1_Leave);
             // 
             // label51
             // 
@@ -1942,7 +1942,7 @@ namespace VelsaRex
             this.textBox_MAX_AI6.Size = new Size(70, 20);
             this.textBox_MAX_AI6.TabIndex = 63;
             this.textBox_MAX_AI6.TextAlign = HorizontalAlignment.Right;
-            this.textBox_MAX_AI6.Leave += new EventHandler(this.textBox_MAX_AI6_Enter);
+            this.textBox_MAX_AI6.Leave += new EventHandler(this.textBox_MAX_AI6_Leave);
             // 
             // label46
             // 
@@ -1960,7 +1960,7 @@ namespace VelsaRex
             this.textBox_MIN_AI6.Size = new Size(70, 20);
             this.textBox_MIN_AI6.TabIndex = 61;
             this.textBox_MIN_AI6.TextAlign = HorizontalAlignment.Right;
-            this.textBox_MIN_AI6.Leave += new EventHandler(this.textBox_MIN_AI6_Enter);
+            this.textBox_MIN_AI6.Leave += new EventHandler(this.textBox_MIN_AI6_Leave);
             // 
             // label47
             // 
@@ -1985,7 +1985,7 @@ namespace VelsaRex
             this.comboBox_AI6.Name = "comboBox_AI6";
             this.comboBox_AI6.Size = new Size(165, 21);
             this.comboBox_AI6.TabIndex = 59;
-            this.comboBox_AI6.SelectedIndexChanged += new EventHandler(this.comboBox_AI6_ContextMenuStripChanged);
+            this.comboBox_AI6.SelectedIndexChanged += new EventHandler(this.comboBox_AI6_SelectedIndexChanged);
             // 
             // comboBox_MAXMIN6
             // 
@@ -2053,7 +2053,7 @@ namespace VelsaRex
             this.textBox_MAX_AI5.Size = new Size(70, 20);
             this.textBox_MAX_AI5.TabIndex = 53;
             this.textBox_MAX_AI5.TextAlign = HorizontalAlignment.Right;
-            this.textBox_MAX_AI5.Leave += new EventHandler(this.textBox_MAX_AI5_Enter);
+            this.textBox_MAX_AI5.Leave += new EventHandler(this.textBox_MAX_AI5_Leave);
             // 
             // label41
             // 
@@ -2071,7 +2071,7 @@ namespace VelsaRex
             this.textBox_MIN_AI5.Size = new Size(70, 20);
             this.textBox_MIN_AI5.TabIndex = 51;
             this.textBox_MIN_AI5.TextAlign = HorizontalAlignment.Right;
-            this.textBox_MIN_AI5.Leave += new EventHandler(this.textBox_MIN_AI5_Enter);
+            this.textBox_MIN_AI5.Leave += new EventHandler(this.textBox_MIN_AI5_Leave);
             // 
             // label42
             // 
@@ -2096,7 +2096,7 @@ namespace VelsaRex
             this.comboBox_AI5.Name = "comboBox_AI5";
             this.comboBox_AI5.Size = new Size(165, 21);
             this.comboBox_AI5.TabIndex = 49;
-            this.comboBox_AI5.SelectedIndexChanged += new EventHandler(this.comboBox_AI5_ContextMenuStripChanged);
+            this.comboBox_AI5.SelectedIndexChanged += new EventHandler(this.comboBox_AI5_SelectedIndexChanged);
             // 
             // comboBox_MAXMIN5
             // 
@@ -2164,7 +2164,7 @@ namespace VelsaRex
             this.textBox_MAX_AI4.Size = new Size(70, 20);
             this.textBox_MAX_AI4.TabIndex = 43;
             this.textBox_MAX_AI4.TextAlign = HorizontalAlignment.Right;
-            this.textBox_MAX_AI4.Leave += new EventHandler(this.textBox_MAX_AI4_Enter);
+            this.textBox_MAX_AI4.Leave += new EventHandler(this.textBox_MAX_AI4_Leave);
             // 
             // label36
             // 
@@ -2182,7 +2182,7 @@ namespace VelsaRex
             this.textBox_MIN_AI4.Size = new Size(70, 20);
             this.textBox_MIN_AI4.TabIndex = 41;
             this.textBox_MIN_AI4.TextAlign = HorizontalAlignment.Right;
-            this.textBox_MIN_AI4.Leave += new EventHandler(this.textBox_MIN_AI4_Enter);
+            this.textBox_MIN_AI4.Leave += new EventHandler(this.textBox_MIN_AI4_Leave);
             // 
             // label37
             // 
@@ -2207,7 +2207,7 @@ namespace VelsaRex
             this.comboBox_AI4.Name = "comboBox_AI4";
             this.comboBox_AI4.Size = new Size(165, 21);
             this.comboBox_AI4.TabIndex = 39;
-            this.comboBox_AI4.SelectedIndexChanged += new EventHandler(this.comboBox_AI4_ContextMenuStripChanged);
+            this.comboBox_AI4.SelectedIndexChanged += new EventHandler(this.comboBox_AI4_SelectedIndexChanged);
             // 
             // comboBox_MAXMIN4
             // 
@@ -2275,7 +2275,7 @@ namespace VelsaRex
             this.textBox_MAX_AI3.Size = new Size(70, 20);
             this.textBox_MAX_AI3.TabIndex = 33;
             this.textBox_MAX_AI3.TextAlign = HorizontalAlignment.Right;
-            this.textBox_MAX_AI3.Leave += new EventHandler(this.textBox_MAX_AI3_Enter);
+            this.textBox_MAX_AI3.Leave += new EventHandler(this.textBox_MAX_AI3_Leave);
             // 
             // label31
             // 
@@ -2293,7 +2293,7 @@ namespace VelsaRex
             this.textBox_MIN_AI3.Size = new Size(70, 20);
             this.textBox_MIN_AI3.TabIndex = 31;
             this.textBox_MIN_AI3.TextAlign = HorizontalAlignment.Right;
-            this.textBox_MIN_AI3.Leave += new EventHandler(this.textBox_MIN_AI3_Enter);
+            this.textBox_MIN_AI3.Leave += new EventHandler(this.textBox_MIN_AI3_Leave);
             // 
             // label32
             // 
@@ -2318,7 +2318,7 @@ namespace VelsaRex
             this.comboBox_AI3.Name = "comboBox_AI3";
             this.comboBox_AI3.Size = new Size(165, 21);
             this.comboBox_AI3.TabIndex = 29;
-            this.comboBox_AI3.SelectedIndexChanged += new EventHandler(this.comboBox_AI3_ContextMenuStripChanged);
+            this.comboBox_AI3.SelectedIndexChanged += new EventHandler(this.comboBox_AI3_SelectedIndexChanged);
             // 
             // comboBox_MAXMIN3
             // 
@@ -2386,7 +2386,7 @@ namespace VelsaRex
             this.textBox_MAX_AI2.Size = new Size(70, 20);
             this.textBox_MAX_AI2.TabIndex = 23;
             this.textBox_MAX_AI2.TextAlign = HorizontalAlignment.Right;
-            this.textBox_MAX_AI2.Leave += new EventHandler(this.textBox_MAX_AI2_Enter);
+            this.textBox_MAX_AI2.Leave += new EventHandler(this.textBox_MAX_AI2_Leave);
             // 
             // label26
             // 
@@ -2404,7 +2404,7 @@ namespace VelsaRex
             this.textBox_MIN_AI2.Size = new Size(70, 20);
             this.textBox_MIN_AI2.TabIndex = 21;
             this.textBox_MIN_AI2.TextAlign = HorizontalAlignment.Right;
-            this.textBox_MIN_AI2.Leave += new EventHandler(this.textBox_MIN_AI2_Enter);
+            this.textBox_MIN_AI2.Leave += new EventHandler(this.textBox_MIN_AI2_Leave);
             // 
             // label27
             // 
@@ -2429,7 +2429,7 @@ namespace VelsaRex
             this.comboBox_AI2.Name = "comboBox_AI2";
             this.comboBox_AI2.Size = new Size(165, 21);
             this.comboBox_AI2.TabIndex = 19;
-            this.comboBox_AI2.SelectedIndexChanged += new EventHandler(this.comboBox_AI2_ContextMenuStripChanged);
+            this.comboBox_AI2.SelectedIndexChanged += new EventHandler(this.comboBox_AI2_SelectedIndexChanged);
             // 
             // comboBox_MAXMIN2
             // 
@@ -2497,7 +2497,7 @@ namespace VelsaRex
             this.textBox_MAX_AI1.Size = new Size(70, 20);
             this.textBox_MAX_AI1.TabIndex = 13;
             this.textBox_MAX_AI1.TextAlign = HorizontalAlignment.Right;
-            this.textBox_MAX_AI1.Leave += new EventHandler(this.textBox_MAX_AI1_Enter);
+            this.textBox_MAX_AI1.Leave += new EventHandler(this.textBox_MAX_AI1_Leave);
             // 
             // label25
             // 
@@ -2515,7 +2515,7 @@ namespace VelsaRex
             this.textBox_MIN_AI1.Size = new Size(70, 20);
             this.textBox_MIN_AI1.TabIndex = 11;
             this.textBox_MIN_AI1.TextAlign = HorizontalAlignment.Right;
-            this.textBox_MIN_AI1.Leave += new EventHandler(this.textBox_MIN_AI1_Enter);
+            this.textBox_MIN_AI1.Leave += new EventHandler(this.textBox_MIN_AI1_Leave);
             // 
             // label24
             // 
@@ -2540,7 +2540,7 @@ namespace VelsaRex
             this.comboBox_AI1.Name = "comboBox_AI1";
             this.comboBox_AI1.Size = new Size(165, 21);
             this.comboBox_AI1.TabIndex = 9;
-            this.comboBox_AI1.SelectedIndexChanged += new EventHandler(this.comboBox_AI1_ContextMenuStripChanged);
+            this.comboBox_AI1.SelectedIndexChanged += new EventHandler(this.comboBox_AI1_SelectedIndexChanged);
             // 
             // comboBox_MAXMIN1
             // 

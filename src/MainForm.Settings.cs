@@ -19,41 +19,41 @@ namespace VelsaRex
             base.Dispose(disposing);
         }
 
-        private void textBox_MAX_AI4_Enter(object sender, EventArgs e)
+        private void textBox_MAX_AI4_Leave(object sender, EventArgs e)
         {
             if (!short.TryParse(textBox_MAX_AI4.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 23, short.Parse(textBox_MAX_AI4.Text));
         }
 
-        private void comboBox_AI5_ContextMenuStripChanged(object sender, EventArgs e)
+        private void comboBox_AI5_SelectedIndexChanged(object sender, EventArgs e)
         {
             ModBusRTU.WriteSingleRegister(data.device, 34, comboBox_AI5.SelectedIndex);
         }
 
-        private void textBox_MIN_AI5_Enter(object sender, EventArgs e)
+        private void textBox_MIN_AI5_Leave(object sender, EventArgs e)
         {
             if (!short.TryParse(textBox_MIN_AI5.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 24, short.Parse(textBox_MIN_AI5.Text));
         }
 
-        private void textBox_MAX_AI5_Enter(object sender, EventArgs e)
+        private void textBox_MAX_AI5_Leave(object sender, EventArgs e)
         {
             if (!short.TryParse(textBox_MAX_AI5.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 25, short.Parse(textBox_MAX_AI5.Text));
         }
 
-        private void comboBox_AI6_ContextMenuStripChanged(object sender, EventArgs e)
+        private void comboBox_AI6_SelectedIndexChanged(object sender, EventArgs e)
         {
             ModBusRTU.WriteSingleRegister(data.device, 35, comboBox_AI6.SelectedIndex);
         }
 
-        private void textBox_MIN_AI6_Enter(object sender, EventArgs e)
+        private void textBox_MIN_AI6_Leave(object sender, EventArgs e)
         {
             if (!short.TryParse(textBox_MIN_AI6.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 26, short.Parse(textBox_MIN_AI6.Text));
         }
 
-        private void textBox_MAX_AI6_Enter(object sender, EventArgs e)
+        private void textBox_MAX_AI6_Leave(object sender, EventArgs e)
         {
             if (!short.TryParse(textBox_MAX_AI6.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(data.device, 27, short.Parse(textBox_MAX_AI6.Text));
@@ -177,12 +177,12 @@ namespace VelsaRex
             ModBusRTU.WriteSingleRegister(data.device, 50, short.Parse(textBox_Addres_NEW.Text));
         }
 
-        private void comboBox_BaudRate_NEW_Leave(object sender, EventArgs e)
+        private void comboBox_BaudRate_NEW_SelectedIndexChanged(object sender, EventArgs e)
         {
             ModBusRTU.WriteSingleRegister(data.device, 51, comboBox_BaudRate_NEW.SelectedIndex);
         }
 
-        private void comboBox_Parity_NEW_Leave(object sender, EventArgs e)
+        private void comboBox_Parity_NEW_SelectedIndexChanged(object sender, EventArgs e)
         {
             ModBusRTU.WriteSingleRegister(data.device, 52, comboBox_Parity_NEW.SelectedIndex);
         }

@@ -557,7 +557,7 @@ namespace VelsaRex
         /// sends 1000. Text that is not an Int16 (-32768..32767), such as an empty box, stays as it
         /// is and nothing is written.
         /// </summary>
-        private void textBox_SET_AO1_AcceptsTabChanged(object sender, EventArgs e)
+        private void textBox_SET_AO1_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_SET_AO1.Text, out _)) return;
             if (Int16.Parse(textBox_SET_AO1.Text) > 1000)
@@ -573,7 +573,7 @@ namespace VelsaRex
         /// <summary>
         /// Same 0..1000 clamp as AO1, but for AO2, and the value goes to register 9.
         /// </summary>
-        private void textBox_SET_AO2_Enter(object sender, EventArgs e)
+        private void textBox_SET_AO2_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_SET_AO2.Text, out _)) return;
             if (Int16.Parse(textBox_SET_AO2.Text) > 1000)
@@ -683,7 +683,7 @@ namespace VelsaRex
         /// register 9 + n, so AI1 uses 10 and AI6 uses 15. For example, entering -350 for AI3
         /// leaves "-200" in the box and writes -200 to register 12.
         /// </summary>
-        private void textBox_CALIB_AI1_Enter(object sender, EventArgs e)
+        private void textBox_CALIB_AI1_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_CALIB_AI1.Text, out _)) return;
             if (Int16.Parse(textBox_CALIB_AI1.Text) > 200) textBox_CALIB_AI1.Text = "200";
@@ -692,7 +692,7 @@ namespace VelsaRex
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 10, Int16.Parse(textBox_CALIB_AI1.Text));
         }
 
-        private void textBox_CALIB_AI2_Enter(object sender, EventArgs e)
+        private void textBox_CALIB_AI2_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_CALIB_AI2.Text, out _)) return;
             if (Int16.Parse(textBox_CALIB_AI2.Text) > 200) textBox_CALIB_AI2.Text = "200";
@@ -701,7 +701,7 @@ namespace VelsaRex
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 11, Int16.Parse(textBox_CALIB_AI2.Text));
         }
 
-        private void textBox_CALIB_AI3_Enter(object sender, EventArgs e)
+        private void textBox_CALIB_AI3_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_CALIB_AI3.Text, out _)) return;
             if (Int16.Parse(textBox_CALIB_AI3.Text) > 200) textBox_CALIB_AI3.Text = "200";
@@ -710,7 +710,7 @@ namespace VelsaRex
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 12, Int16.Parse(textBox_CALIB_AI3.Text));
         }
 
-        private void textBox_CALIB_AI4_Enter(object sender, EventArgs e)
+        private void textBox_CALIB_AI4_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_CALIB_AI4.Text, out _)) return;
             if (Int16.Parse(textBox_CALIB_AI4.Text) > 200) textBox_CALIB_AI4.Text = "200";
@@ -719,7 +719,7 @@ namespace VelsaRex
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 13, Int16.Parse(textBox_CALIB_AI4.Text));
         }
 
-        private void textBox_CALIB_AI5_Enter(object sender, EventArgs e)
+        private void textBox_CALIB_AI5_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_CALIB_AI5.Text, out _)) return;
             if (Int16.Parse(textBox_CALIB_AI5.Text) > 200) textBox_CALIB_AI5.Text = "200";
@@ -728,7 +728,7 @@ namespace VelsaRex
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 14, Int16.Parse(textBox_CALIB_AI5.Text));
         }
 
-        private void textBox_CALIB_AI6_Enter(object sender, EventArgs e)
+        private void textBox_CALIB_AI6_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_CALIB_AI6.Text, out _)) return;
             if (Int16.Parse(textBox_CALIB_AI6.Text) > 200) textBox_CALIB_AI6.Text = "200";
@@ -742,7 +742,7 @@ namespace VelsaRex
         /// 29 + n, so AI1 uses 30 and AI4 uses 33. With no selection, SelectedIndex is -1, and that
         /// value is written as it is.
         /// </summary>
-        private void comboBox_AI1_ContextMenuStripChanged(object sender, EventArgs e)
+        private void comboBox_AI1_SelectedIndexChanged(object sender, EventArgs e)
         {
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 30, comboBox_AI1.SelectedIndex);
         }
@@ -752,7 +752,7 @@ namespace VelsaRex
         /// maximum to 15 + 2n. AI1 uses 16/17, AI2 18/19, AI3 20/21 and AI4 22. No clamping is done
         /// here; the text only has to parse as an Int16.
         /// </summary>
-        private void textBox_MIN_AI1_Enter(object sender, EventArgs e)
+        private void textBox_MIN_AI1_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_MIN_AI1.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 16, Int16.Parse(textBox_MIN_AI1.Text));
@@ -761,52 +761,52 @@ namespace VelsaRex
         /// <summary>
         /// This is the maximum half of the AI1 pair, register 17, one above the minimum at 16.
         /// </summary>
-        private void textBox_MAX_AI1_Enter(object sender, EventArgs e)
+        private void textBox_MAX_AI1_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_MAX_AI1.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 17, Int16.Parse(textBox_MAX_AI1.Text));
         }
 
-        private void comboBox_AI2_ContextMenuStripChanged(object sender, EventArgs e)
+        private void comboBox_AI2_SelectedIndexChanged(object sender, EventArgs e)
         {
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 31, comboBox_AI2.SelectedIndex);
         }
 
-        private void textBox_MIN_AI2_Enter(object sender, EventArgs e)
+        private void textBox_MIN_AI2_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_MIN_AI2.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 18, Int16.Parse(textBox_MIN_AI2.Text));
         }
 
-        private void textBox_MAX_AI2_Enter(object sender, EventArgs e)
+        private void textBox_MAX_AI2_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_MAX_AI2.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 19, Int16.Parse(textBox_MAX_AI2.Text));
         }
 
-        private void comboBox_AI3_ContextMenuStripChanged(object sender, EventArgs e)
+        private void comboBox_AI3_SelectedIndexChanged(object sender, EventArgs e)
         {
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 32, comboBox_AI3.SelectedIndex);
         }
 
-        private void textBox_MIN_AI3_Enter(object sender, EventArgs e)
+        private void textBox_MIN_AI3_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_MIN_AI3.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 20, Int16.Parse(textBox_MIN_AI3.Text));
         }
 
-        private void textBox_MAX_AI3_Enter(object sender, EventArgs e)
+        private void textBox_MAX_AI3_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_MAX_AI3.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 21, Int16.Parse(textBox_MAX_AI3.Text));
         }
 
-        private void comboBox_AI4_ContextMenuStripChanged(object sender, EventArgs e)
+        private void comboBox_AI4_SelectedIndexChanged(object sender, EventArgs e)
         {
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 33, comboBox_AI4.SelectedIndex);
         }
 
-        private void textBox_MIN_AI4_Enter(object sender, EventArgs e)
+        private void textBox_MIN_AI4_Leave(object sender, EventArgs e)
         {
             if (!Int16.TryParse(textBox_MIN_AI4.Text, out _)) return;
             ModBusRTU.WriteSingleRegister(MainForm.data.device, 22, Int16.Parse(textBox_MIN_AI4.Text));
