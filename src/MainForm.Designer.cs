@@ -22,8 +22,8 @@ namespace VelsaRex
             this.timer1 = new Timer(this.components);
             this.backgroundWorker1 = new BackgroundWorker();
             this.backgroundWorker2 = new BackgroundWorker();
+            this.менюToolStripMenuItem = new ToolStripMenuItem();
             this.поискУстройствToolStripMenuItem = new ToolStripMenuItem();
-            this.поискУстройствToolStripMenuItem1 = new ToolStripMenuItem();
             this.выходToolStripMenuItem = new ToolStripMenuItem();
             this.menuStrip1 = new MenuStrip();
             this.tabPage2 = new TabPage();
@@ -298,22 +298,22 @@ namespace VelsaRex
             this.tabControl1.SuspendLayout();
             this.SuspendLayout();
             // 
+            // менюToolStripMenuItem
+            // 
+            this.менюToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
+            this.поискУстройствToolStripMenuItem,
+            this.выходToolStripMenuItem});
+            this.менюToolStripMenuItem.Name = "менюToolStripMenuItem";
+            this.менюToolStripMenuItem.Size = new Size(53, 20);
+            this.менюToolStripMenuItem.Text = "Меню";
+            // 
             // поискУстройствToolStripMenuItem
             // 
-            this.поискУстройствToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
-            this.поискУстройствToolStripMenuItem1,
-            this.выходToolStripMenuItem});
+            this.поискУстройствToolStripMenuItem.Image = ((Image)(resources.GetObject("поискУстройствToolStripMenuItem.Image")));
             this.поискУстройствToolStripMenuItem.Name = "поискУстройствToolStripMenuItem";
-            this.поискУстройствToolStripMenuItem.Size = new Size(53, 20);
-            this.поискУстройствToolStripMenuItem.Text = "Меню";
-            // 
-            // поискУстройствToolStripMenuItem1
-            // 
-            this.поискУстройствToolStripMenuItem1.Image = ((Image)(resources.GetObject("поискУстройствToolStripMenuItem1.Image")));
-            this.поискУстройствToolStripMenuItem1.Name = "поискУстройствToolStripMenuItem1";
-            this.поискУстройствToolStripMenuItem1.Size = new Size(167, 22);
-            this.поискУстройствToolStripMenuItem1.Text = "Поиск устройств";
-            this.поискУстройствToolStripMenuItem1.Click += new EventHandler(this.поискУстройствToolStripMenuItem1_Click);
+            this.поискУстройствToolStripMenuItem.Size = new Size(167, 22);
+            this.поискУстройствToolStripMenuItem.Text = "Поиск устройств";
+            this.поискУстройствToolStripMenuItem.Click += new EventHandler(this.поискУстройствToolStripMenuItem_Click);
             // 
             // выходToolStripMenuItem
             // 
@@ -326,7 +326,7 @@ namespace VelsaRex
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new ToolStripItem[] {
-            this.поискУстройствToolStripMenuItem});
+            this.менюToolStripMenuItem});
             this.menuStrip1.Location = new Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new Size(1316, 24);

@@ -14,8 +14,8 @@ namespace VelsaRex
         private Presenter presenter;
         private BackgroundWorker backgroundWorker1;
         private BackgroundWorker backgroundWorker2;
+        private ToolStripMenuItem менюToolStripMenuItem;
         private ToolStripMenuItem поискУстройствToolStripMenuItem;
-        private ToolStripMenuItem поискУстройствToolStripMenuItem1;
         private ToolStripMenuItem выходToolStripMenuItem;
         private MenuStrip menuStrip1;
         private TabPage tabPage2;
@@ -496,7 +496,7 @@ namespace VelsaRex
         /// ShowForm so that the form can reach the presenter once it is shown. The shared presenter
         /// and this form are passed in so that scan results can reach the main view.
         /// </summary>
-        private void поискУстройствToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void поискУстройствToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
             ScanForm scan_Form = new ScanForm();
