@@ -34,7 +34,7 @@ namespace VelsaRex
                 if (device.DataItems[0].Values != null)
                 {
                     //--при первом запуске или смене устройства--//
-                    if (flag == true)
+                    if (flag)
                     {
                         //--получение и заполнение начальных значений--//
                         //--PARAMS--//
@@ -620,10 +620,10 @@ namespace VelsaRex
                     // for the editable address field.
                     textBox_Addres.Invoke(new Action(() => textBox_Addres.Text = "Addres: " + device.DataItems[0].Values[8]));//--адрес
 
-                    var dataparity = device.DataItems[0].Values[47];
+                    var databaud = device.DataItems[0].Values[47];
                     // Codes 0 to 4 map to baud rates from 19200 up to 921600. Any other code is
                     // shown as NULL.
-                    switch (dataparity)
+                    switch (databaud)
                     {
                         case 0:
                             // For example, a stored code of 3 is shown as 115200.
@@ -645,10 +645,10 @@ namespace VelsaRex
                             textBox_BaudRate.Invoke(new Action(() => textBox_BaudRate.Text = "BaudRate: NULL"));
                             break;
                     }
-                    var databayd = device.DataItems[0].Values[48];
+                    var dataparity = device.DataItems[0].Values[48];
                     // Parity codes 0, 1 and 2 have their own labels, and anything else is shown as
                     // NULL.
-                    switch (databayd)
+                    switch (dataparity)
                     {
                         case 0:
                             textBox_Parity.Invoke(new Action(() => textBox_Parity.Text = "Parity: NONE"));
