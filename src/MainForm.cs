@@ -288,7 +288,9 @@ namespace VelsaRex
         }
 
         /// <summary>
-        /// Only TestTask reads this; it is public so other code can stop that loop by clearing it.
+        /// While it is true, TestTask keeps writing and the next good poll loads the parameter
+        /// fields (View_Tick then clears it; PScanForm.Connect sets it again). It is public so
+        /// other code can stop TestTask by clearing it.
         /// </summary>
         public bool flag = true;
         #region Interface Expanses And Events
@@ -536,14 +538,12 @@ namespace VelsaRex
                     // closed or missing port produces no visible error here.
                     try
                     {
-                        // Written as an 8-byte frame exactly as listed; the Write below sends all
-                        // 8 bytes, so its length must change with this array.
                         Byte[] buff = { 0x01, 04, 00, 00, 00, 35, 0xB1, 0xD3 };
 
                         // The port is reached through the static MainForm.data, so it must be
                         // created and opened before this runs. Otherwise the exception is caught
                         // and the loop keeps retrying.
-                        data.comPort.port.BaseStream.Write(buff, 0, 8);
+                        data.comPort.port.BaseStream.Write(buff, 0, buff.Length);
                     }
                     catch { }
                 }

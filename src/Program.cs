@@ -14,7 +14,7 @@ namespace VelsaRex
             // The form is created before the presenter so that the presenter can receive it as the
             // view.
             MainForm mainForm = new MainForm();
-            Presenter presenter = new Presenter(mainForm);
+            new Presenter(mainForm);
             // Application.Run blocks until the main form closes.
             Application.Run(mainForm);
         }
