@@ -314,7 +314,7 @@ namespace VelsaRex
                             {
                                 // The address is in bytes 2 and 3, high byte first.
                                 int address = ToShort(response[3], response[2]);
-                                var difitem = ((Device)writeNewVal[0][1]).DataItems.Select(v => v).Where(v2 => v2.Variable == address & v2.DataType_ == DataItem.DataType.BOOL).ToArray();
+                                var difitem = ((Device)writeNewVal[0][1]).DataItems.Where(v2 => v2.Variable == address & v2.DataType_ == DataItem.DataType.BOOL).ToArray();
                                 if (difitem.Length > 0)
                                 {
                                     difitem[0].OldValue = difitem[0].Value;
@@ -330,7 +330,6 @@ namespace VelsaRex
                                 int address = ToShort(response[3], response[2]);
                                 var difitem = ((Device)writeNewVal[0][1]).
                                     DataItems.
-                                    Select(v => v).
                                     Where(v2 => v2.Variable == address & v2.DataType_ != DataItem.DataType.BOOL).
                                     ToArray();
                                 if (difitem.Length > 0)
@@ -535,7 +534,6 @@ namespace VelsaRex
         {
             //поэлементное XOR RTU содержимого (байты)
             UInt16 CRCFull = 0xFFFF;
-            byte CRCHigh = 0xFF, CRCLow = 0xFF;
             char CRCLSB;
             // The last two bytes of the array are left out of the sum. Callers must size the array
             // with two trailing CRC slots, and a received reply is checked by summing all but its
@@ -556,8 +554,8 @@ namespace VelsaRex
                 }
             }
             // The low byte goes into CRC[0] and is sent first, as Modbus RTU requires.
-            CRC[1] = CRCHigh = (byte)((CRCFull >> 8) & 0xFF);
-            CRC[0] = CRCLow = (byte)(CRCFull & 0xFF);
+            CRC[1] = (byte)((CRCFull >> 8) & 0xFF);
+            CRC[0] = (byte)(CRCFull & 0xFF);
         }
         /// <summary>
         /// формирование сообщения
@@ -807,7 +805,7 @@ namespace VelsaRex
         }
 
         /// <summary>
-        /// Опрос  Входных регистров
+        /// Опрос регистров хранения
         /// </summary>
         /// <param name="sp">According serialPort</param>
         /// <param name="address">According address of modbus device from</param>
@@ -953,7 +951,6 @@ namespace VelsaRex
         public static void WriteSingleRegister(Device dev, UInt16 address, Int32 value)
         {
             byte[] req = new byte[8];
-            byte[] answ = new byte[8];
             byte add1, add2;
             // The out arguments are swapped on purpose, so add1 is the high byte and goes first.
             // For example, address 0x0010 is sent as 0x00, 0x10.
@@ -1061,8 +1058,7 @@ namespace VelsaRex
         private static int ToShort(byte byte1, byte byte2)
         {
             //Сдвигаем старший байт относительно младшего на 8 бит влево
-            int i = (((int)byte2) << 8) | byte1;
-            return i;
+            return (byte2 << 8) | byte1;
         }
         /// <summary>
         /// Разбивает short на два байта
